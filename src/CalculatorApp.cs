@@ -303,7 +303,7 @@ namespace _360MegaAppPackHD
             {
                 Vector2 measurements = GameContent.fonts["calcfont"].MeasureString(input);
                 Vector2 position = new Vector2(640, 160);
-                spriteBatch.DrawString(GameContent.fonts["calcfont"], input, position - (measurements / 2), new Color(0, 0, 0, (byte)MathHelper.Clamp((float)alphaValue, 0, 255)));
+                spriteBatch.DrawString(GameContent.fonts["calcfont"], input, position - (measurements / 2), new Color(0, 0, 0, (int)MathHelper.Clamp((float)alphaValue, 0, 255)));
             }
             catch (ArgumentException e)
             {

@@ -150,7 +150,7 @@ namespace _360MegaAppPackHD
             }
 
             //update color based off of the alpha value
-            Color = new Color(255, 255, 255, (byte)MathHelper.Clamp((float)alphaValue, 0, 255));
+            Color = new Color(255, 255, 255, (int)MathHelper.Clamp((float)alphaValue, 0, 255));
         }
         //a basic method to see if the signs of to numbers are the same
         private bool sameSign(float numA, float numB)

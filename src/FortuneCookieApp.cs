@@ -77,9 +77,6 @@ namespace _360MegaAppPackHD
                                 flashStatus = cookieFlashSatus.flashingIn;
                                 falphaValue = 0;
                                 inFade = true;
-                                // The "fortuneCookie" sound is not added by loadRemixContent, so
-                                // it has to be present in soundEffects before A is pressed or the
-                                // lookup throws.
                                 GameContent.soundEffects["fortuneCookie"].Play();
                             }
                             break;

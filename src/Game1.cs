@@ -69,7 +69,7 @@ namespace _360MegaAppPackHD
         protected override void Initialize()
         {
             // The render target is the same size as the 1280x720 back buffer.
-            renderTarget = new RenderTarget2D(GraphicsDevice, 1280, 720, 0, SurfaceFormat.Color);
+            renderTarget = new RenderTarget2D(GraphicsDevice, 1280, 720, false, SurfaceFormat.Color, DepthFormat.None);
             base.Initialize();
         }
 
@@ -398,7 +398,7 @@ namespace _360MegaAppPackHD
         protected override void Update(GameTime gameTime)
         {
             //This makes it so i can draw stuff not after the end 
-            spriteBatch.Begin();
+            spriteBatch.Begin(SpriteSortMode.Deferred, BlendState.NonPremultiplied);
             graphics.GraphicsDevice.Clear(Color.White);
 
             // Music setup and the outer Control wait for the first Update, not LoadContent. They

@@ -648,7 +648,7 @@ namespace _360MegaAppPackHD
         {
             // All colours are rebuilt every frame with the app's fade alpha, clamped to the byte
             // range, so the whole screen fades together.
-            cWhite = new Color(255,255,255,(byte)MathHelper.Clamp((float)alphaValue, 0f, 255f));
+            cWhite = new Color(255,255,255,(int)MathHelper.Clamp((float)alphaValue, 0f, 255f));
             cGrey = new Color(Color.Gray.R, Color.Gray.G, Color.Gray.B, (byte)MathHelper.Clamp((float)alphaValue, 0f, 255f));
             cRed = new Color(Color.Red.R, Color.Red.G, Color.Red.B, (byte)MathHelper.Clamp((float)alphaValue, 0f, 255f));
             cGreen = new Color(Color.Green.R, Color.Green.G, Color.Green.B, (byte)MathHelper.Clamp((float)alphaValue, 0f, 255f));
@@ -658,7 +658,7 @@ namespace _360MegaAppPackHD
             // The dark overlay scales the fade alpha to at most 150. For example, alphaValue 255
             // gives 150 and 128 gives 75.
             int alpha1 = (int)(((double)(alphaValue / 255.0)) * 150.0);
-            Color darkColor = new Color(0, 0, 0, (byte)MathHelper.Clamp(alpha1, 0f, 255f));
+            Color darkColor = new Color(0, 0, 0, (int)MathHelper.Clamp(alpha1, 0f, 255f));
 
 
             // The arrows are reset to grey each frame. The state draw methods below may recolour

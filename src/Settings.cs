@@ -39,6 +39,9 @@ namespace _360MegaAppPackHD
 
         public static bool showCredits;
 
+        public const int targetWidth = WindowX.x;
+        public const int targetHeight = WindowX.y;
+
         /// <summary>
         /// Restores every setting to its default. Until this is called, the static fields keep the
         /// language defaults of false, zero and each enum's first value.

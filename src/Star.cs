@@ -43,7 +43,7 @@ namespace _360MegaAppPackHD
         public void draw(SpriteBatch spriteBatch, int alphaValue)
         {
             // Caller's alpha is clamped to the byte range before use.
-            representingSprite.Color = new Color(255, 255, 255, (byte)(MathHelper.Clamp((float)alphaValue, 0, 255)));
+            representingSprite.Color = new Color(255, 255, 255, (int)(MathHelper.Clamp((float)alphaValue, 0, 255)));
             representingSprite.Draw(spriteBatch);
         }
 

@@ -4,7 +4,6 @@ using Microsoft.Xna.Framework.GamerServices;
 
 namespace _360MegaAppPackHD
 {
-    enum PowerUpType { rateOfFire, weaponVelocity, weaponUpgrade };
     /// <summary>
     /// Power-up that flashes between two colours until collected, then shows its label for a while
     /// before setting timeUp.

@@ -8,7 +8,7 @@ using Microsoft.Xna.Framework.Media;
 
 namespace _360MegaAppPackHD._GravityApp
 {
-    class GravityLevelData
+    partial class GravityLevelData
     {
         /// <summary>
         /// Builds the level: rows 1 and 10 are mostly hazard, with staggered gaps the player must

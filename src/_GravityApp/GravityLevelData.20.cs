@@ -8,12 +8,12 @@ namespace _360MegaAppPackHD._GravityApp
     partial class GravityLevelData
     {
         /// <summary>
-        /// Builds the first stage of the gravity game. Each block is placed with two whole-number
+        /// Builds stage 24, "The End is Nigh". Each block is placed with two whole-number
         /// coordinates. The first ranges from 1 to 10 in this stage and the second from 1 to 88.
         /// The course ends where the second coordinate stops at 88; raising that limit in one band
         /// but not the others would leave an uneven finish.
         /// </summary>
-        static GravityLevel level1()
+        static GravityLevel nigh()
         {
             // A fresh level is created on every call, so blocks added here never build up across
             // repeated loads of the stage.

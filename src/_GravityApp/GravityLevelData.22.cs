@@ -1,6 +1,6 @@
 namespace _360MegaAppPackHD._GravityApp
 {
-    class GravityLevelData
+    partial class GravityLevelData
     {
         /// <summary>
         /// Builds a runtime level from stored data, turning each stored block into a structure

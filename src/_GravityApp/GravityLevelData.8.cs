@@ -1,5 +1,4 @@
 using Microsoft.Xna.Framework;
-using _360MegaAppPackHD.LevelSystem;
 
 namespace _360MegaAppPackHD._GravityApp
 {

@@ -1,6 +1,5 @@
-using _360MegaAppPack._Model;
 namespace _360MegaAppPackHD._GravityApp {
-    class GravityLevelData {
+    partial class GravityLevelData {
         /// <summary>
         /// Builds the lava-castle stage and returns a new GravityLevel on every call, so callers
         /// never share block lists between runs. The first constructor argument is the row (1 to 10

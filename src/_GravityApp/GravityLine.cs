@@ -27,8 +27,6 @@ namespace _360MegaAppPackHD._GravityApp
             velocity = velocityGiven;
             rotation = rotationGiven;
             color = colorGiven;
-            // Next(1, 6) returns 1 through 5, one case per sprite; this needs textures "gravLine1"
-            // through "gravLine5", which are not added by loadRemixContent.
             switch (Game1.rmd.Next(1, 6))
             {
                 case 1:

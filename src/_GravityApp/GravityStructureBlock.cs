@@ -14,7 +14,7 @@ namespace _360MegaAppPackHD._GravityApp
     {
         public BlockType currentType;
 
-        public GravityStructureBlock(int row, int column, BlockType typeGiven) : base(new Vector2(0,0), Color.Gray)
+        public GravityStructureBlock(int row, int column, BlockType typeGiven = BlockType.standard) : base(new Vector2(0,0), Color.Gray)
         {
             // Grid cells are 58 pixels and the row and column are 1-based: row 1 is at y 70, row 3
             // at 70 + 116 = 186. Columns start at GravityEnvironment.startPoint.

@@ -1,0 +1,10 @@
+namespace _360MegaAppPackHD
+{
+    static class Program
+    {
+        static void Main()
+        {
+            using (Game1 game = new Game1()) { game.Run(); }
+        }
+    }
+}
