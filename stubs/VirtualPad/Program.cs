@@ -1,0 +1,42 @@
+// Starts the real game with virtual pads that play a script file, one command a line:
+// pads N, wait F, press P BUTTON, release P BUTTON, stick P AXIS VALUE, unplug P, shot FILE, quit.
+using System.Collections.Generic;
+using System.Globalization;
+using System.IO;
+using _360MegaAppPackHD;
+
+namespace VirtualPad
+{
+    static class Program
+    {
+        static void Main(string[] args)
+        {
+            using (Game1 game = new Game1())
+            {
+                game.Components.Add(new VirtualPads(game, pads => play(game, pads, File.ReadAllLines(args[0]))));
+                game.Run();
+            }
+        }
+
+        static IEnumerable<int> play(Game1 game, VirtualPads pads, string[] lines)
+        {
+            foreach (string line in lines)
+            {
+                string[] w = line.Split(' ', System.StringSplitOptions.RemoveEmptyEntries);
+                if (w.Length == 0)
+                    continue;
+                switch (w[0])
+                {
+                    case "pads": pads.attach(int.Parse(w[1])); break;
+                    case "wait": yield return int.Parse(w[1]); break;
+                    case "press": pads.press(int.Parse(w[1]), w[2]); break;
+                    case "release": pads.release(int.Parse(w[1]), w[2]); break;
+                    case "stick": pads.stick(int.Parse(w[1]), w[2], float.Parse(w[3], CultureInfo.InvariantCulture)); break;
+                    case "unplug": pads.unplug(int.Parse(w[1])); break;
+                    case "shot": pads.shot(w[1]); break;
+                    case "quit": yield return 1; game.Exit(); yield break;
+                }
+            }
+        }
+    }
+}

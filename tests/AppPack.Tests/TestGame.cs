@@ -1,0 +1,75 @@
+using System;
+using System.Collections.Generic;
+using System.Reflection;
+using _360MegaAppPackHD;
+using Microsoft.Xna.Framework;
+using VirtualPad;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace AppPack.Tests
+{
+    /// <summary>
+    /// The real game, run with virtual pads by a test's script; every frame is 1/60 s of game
+    /// time, however long it takes to draw.
+    /// </summary>
+    class TestGame : Game1
+    {
+        TimeSpan total;
+        static readonly TimeSpan step = TimeSpan.FromTicks(TimeSpan.TicksPerSecond / 60);
+
+        TestGame()
+        {
+            IsFixedTimeStep = false;
+        }
+
+        protected override void Update(GameTime gameTime)
+        {
+            total += step;
+            base.Update(new GameTime(total, step));
+        }
+
+        /// <summary>
+        /// Runs the game until the script ends, then throws what the script threw.
+        /// </summary>
+        public static void play(Func<VirtualPads, IEnumerable<int>> script)
+        {
+            TestGame game = new TestGame();
+            VirtualPads pads = new VirtualPads(game, script);
+            game.Components.Add(pads);
+            game.Run();
+            if (pads.failure != null)
+                throw new Exception("script failed", pads.failure);
+        }
+
+        /// <summary>
+        /// Attaches pads and goes from the logo through the title screen, where pad 1 presses
+        /// Start, to the main menu.
+        /// </summary>
+        public static IEnumerable<int> toMainMenu(VirtualPads pads, int count = 1)
+        {
+            pads.attach(count);
+            yield return 5;
+            pads.tap(1, "start");
+            yield return 60;
+            pads.tap(1, "start");
+            yield return 150;
+        }
+
+        /// <summary>
+        /// Reads a private field, following a path such as "outerControl.appControl.menu".
+        /// </summary>
+        public static object field(object o, string path)
+        {
+            foreach (string name in path.Split('.'))
+            {
+                FieldInfo f = null;
+                for (Type t = o.GetType(); f == null; t = t.BaseType)
+                    f = t.GetField(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
+                o = f.GetValue(o);
+            }
+            return o;
+        }
+    }
+}
