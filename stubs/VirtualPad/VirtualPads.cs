@@ -97,15 +97,21 @@ namespace VirtualPad
         }
 
         /// <summary>
-        /// Saves the screen as drawn in this frame.
+        /// Saves the screen as it is drawn in the next frame.
         /// </summary>
         public void shot(string file)
         {
             shotFile = file;
         }
 
-        public override void Update(GameTime gameTime)
+        /// <summary>
+        /// Runs once for each frame drawn, so the pads' changes reach SDL between two steps even
+        /// when the game updates more than once in a frame.
+        /// </summary>
+        public override void Draw(GameTime gameTime)
         {
+            if (shotFile != null)
+                saveShot();
             if (releaseFrames > 0 && --releaseFrames == 0)
             {
                 foreach (Tuple<int, string> r in releases)
@@ -131,10 +137,8 @@ namespace VirtualPad
             Game.Exit();
         }
 
-        public override void Draw(GameTime gameTime)
+        void saveShot()
         {
-            if (shotFile == null)
-                return;
             int width = GraphicsDevice.PresentationParameters.BackBufferWidth;
             int height = GraphicsDevice.PresentationParameters.BackBufferHeight;
             Color[] data = new Color[width * height];
@@ -153,6 +157,8 @@ namespace VirtualPad
         static int onRumble(IntPtr userdata, ushort low, ushort high)
         {
             int pad = (int)userdata;
+            if (rumble[pad, 0] == low / 65535f && rumble[pad, 1] == high / 65535f)
+                return 0;
             rumble[pad, 0] = low / 65535f;
             rumble[pad, 1] = high / 65535f;
             Console.WriteLine("pad {0} rumble {1:0.00} {2:0.00}", pad, rumble[pad, 0], rumble[pad, 1]);
