@@ -172,8 +172,8 @@ namespace _360MegaAppPackHD
                         i++;
                         string exponent = "0";
 
-                        // Any sign other than '+' is treated as a negative exponent.
-                        if (chars[i] == '+')
+                        // Any sign other than '+', or none, is treated as a negative exponent.
+                        if (i < charCount && chars[i] == '+')
                         {
                             i++;
                             while (i < charCount && (char.IsNumber(chars[i]) || chars[i] == ',' || chars[i] == '.'))
@@ -223,10 +223,9 @@ namespace _360MegaAppPackHD
                         int currentOp = i;
                         i++;
 
-                        // Only digits are gathered right after an operator. Any '.' or ',' that
-                        // follows is added by the outer branch to the same operand before the next
-                        // operator is reached.
-                        while (i < charCount && char.IsNumber(chars[i]))
+                        // The whole operand after an operator, fraction included, is gathered
+                        // before the operator is applied.
+                        while (i < charCount && (char.IsNumber(chars[i]) || chars[i] == '.' || chars[i] == ','))
                         {
                             currentString = currentString + chars[i];
                             i++;
@@ -253,9 +252,9 @@ namespace _360MegaAppPackHD
                     }
                 }
 
-                // The result is formatted with the default culture, so large values come back in E
-                // notation, which the first-operand loop above can read.
-                input = "" + finalValue;
+                // The result is formatted to 15 significant digits with the default culture, so
+                // large values come back in E notation, which the first-operand loop above can read.
+                input = finalValue.ToString("G15");
             }
             else
             {
