@@ -17,11 +17,17 @@ namespace AppPack.Tests
     class TestGame : Game1
     {
         TimeSpan total;
+        // Kept, so that no finished game is finalized while the next one runs.
+        static List<TestGame> games = new List<TestGame>();
         static readonly TimeSpan step = TimeSpan.FromTicks(TimeSpan.TicksPerSecond / 60);
 
         TestGame()
         {
             IsFixedTimeStep = false;
+            // The settings start as they do in a new process.
+            foreach (FieldInfo f in typeof(Settings).GetFields(BindingFlags.Static | BindingFlags.Public))
+                if (!f.IsLiteral)
+                    f.SetValue(null, Activator.CreateInstance(f.FieldType));
         }
 
         protected override void Update(GameTime gameTime)
@@ -36,6 +42,7 @@ namespace AppPack.Tests
         public static void play(Func<VirtualPads, IEnumerable<int>> script)
         {
             TestGame game = new TestGame();
+            games.Add(game);
             VirtualPads pads = new VirtualPads(game, script);
             game.Components.Add(pads);
             game.Run();
@@ -55,6 +62,38 @@ namespace AppPack.Tests
             yield return 60;
             pads.tap(1, "start");
             yield return 150;
+        }
+
+        /// <summary>
+        /// Scrolls the main menu down to a card and launches it with A.
+        /// </summary>
+        public static IEnumerable<int> launch(VirtualPads pads, int card)
+        {
+            for (int i = 0; i < card; i++)
+            {
+                pads.tap(1, "down");
+                yield return 50;
+            }
+            pads.tap(1, "a");
+            yield return 90;
+        }
+
+        /// <summary>
+        /// The app the main menu is running.
+        /// </summary>
+        public static App app(VirtualPads pads)
+        {
+            return (App)field(pads.Game, "outerControl.appControl.menu.currentApp");
+        }
+
+        /// <summary>
+        /// The screen as drawn in this frame.
+        /// </summary>
+        public static Color[] screen(VirtualPads pads)
+        {
+            Color[] data = new Color[WindowX.x * WindowX.y];
+            pads.GraphicsDevice.GetBackBufferData(data);
+            return data;
         }
 
         /// <summary>

@@ -1,0 +1,162 @@
+using System;
+using System.Collections.Generic;
+using _360MegaAppPackHD;
+using Microsoft.Xna.Framework;
+using Microsoft.Xna.Framework.GamerServices;
+using VirtualPad;
+using Xunit;
+
+namespace AppPack.Tests
+{
+    public class AppTests
+    {
+        [Fact]
+        public void fortuneCookieCracksAndShowsAFortune()
+        {
+            Guide.IsTrialMode = false;
+            try { TestGame.play(pads => fortuneCookie(pads)); }
+            finally { Guide.IsTrialMode = true; }
+        }
+
+        IEnumerable<int> fortuneCookie(VirtualPads pads)
+        {
+            foreach (int f in TestGame.toMainMenu(pads)) yield return f;
+            foreach (int f in TestGame.launch(pads, 3)) yield return f;
+            App cookie = TestGame.app(pads);
+            Assert.IsType<FortuneCookieApp>(cookie);
+            pads.tap(1, "a");
+            yield return 10;
+            Assert.Equal("flashing", TestGame.field(cookie, "currentStatus").ToString());
+            yield return 240;
+            Assert.Equal("waiting", TestGame.field(cookie, "currentStatus").ToString());
+            Assert.False(string.IsNullOrEmpty((string)TestGame.field(cookie, "text")));
+        }
+
+        [Fact]
+        public void flashlightTakesColourAndTypeFromItsMenu()
+        {
+            TestGame.play(pads => flashlight(pads));
+        }
+
+        IEnumerable<int> flashlight(VirtualPads pads)
+        {
+            foreach (int f in TestGame.toMainMenu(pads)) yield return f;
+            foreach (int f in TestGame.launch(pads, 5)) yield return f;
+            App light = TestGame.app(pads);
+            pads.tap(1, "start");
+            yield return 40;
+            pads.tap(1, "right");
+            yield return 5;
+            pads.tap(1, "down");
+            yield return 5;
+            pads.tap(1, "right");
+            yield return 5;
+            pads.tap(1, "b");
+            yield return 40;
+            Color color = ((Sprite)TestGame.field(light, "light")).Color;
+            Assert.Equal(Color.Red, new Color(color.R, color.G, color.B));
+            HashSet<int> alphas = new HashSet<int>();
+            for (int i = 0; i < 12; i++)
+            {
+                yield return 1;
+                alphas.Add((int)TestGame.field(light, "alphaValue2"));
+            }
+            Assert.Equal(new HashSet<int> { 0, 255 }, alphas);
+        }
+
+        [Fact]
+        public void clockShowsTwelveHourTimeAndSwitchesToAnalog()
+        {
+            TestGame.play(pads => clock(pads));
+        }
+
+        IEnumerable<int> clock(VirtualPads pads)
+        {
+            foreach (int f in TestGame.toMainMenu(pads)) yield return f;
+            foreach (int f in TestGame.launch(pads, 7)) yield return f;
+            yield return 30;
+            int hours = DateTime.Now.Hour % 12 == 0 ? 12 : DateTime.Now.Hour % 12;
+            string time = hours + ":" + DateTime.Now.Minute.ToString("00");
+            Assert.InRange(redWidth(TestGame.screen(pads)), GameContent.fonts["digitalclockfont"].MeasureString(time).X - 20, GameContent.fonts["digitalclockfont"].MeasureString(time).X);
+
+            pads.tap(1, "start");
+            yield return 40;
+            pads.tap(1, "right");
+            yield return 5;
+            pads.tap(1, "b");
+            yield return 40;
+            Assert.Equal(clockType.analog, Settings.currentClockType);
+            Assert.Equal(0, redWidth(TestGame.screen(pads)));
+        }
+
+        /// <summary>
+        /// How wide the red digits drawn on the screen are.
+        /// </summary>
+        static int redWidth(Color[] screen)
+        {
+            int left = WindowX.x, right = -1;
+            for (int i = 0; i < screen.Length; i++)
+            {
+                if (screen[i].R > 200 && screen[i].G < 80 && screen[i].B < 80)
+                {
+                    left = Math.Min(left, i % WindowX.x);
+                    right = Math.Max(right, i % WindowX.x);
+                }
+            }
+            return right + 1 - Math.Min(left, right + 1);
+        }
+
+        [Fact]
+        public void calculatorAddsDividesByZeroAndKeepsResultsUsable()
+        {
+            TestGame.play(pads => calculator(pads));
+        }
+
+        const string keys = "789/456*123-0C=+";
+        int row, col;
+
+        IEnumerable<int> calculator(VirtualPads pads)
+        {
+            foreach (int f in TestGame.toMainMenu(pads)) yield return f;
+            foreach (int f in TestGame.launch(pads, 9)) yield return f;
+            App calc = TestGame.app(pads);
+            foreach (int f in type(pads, "1+2=")) yield return f;
+            Assert.Equal("3", TestGame.field(calc, "input"));
+            foreach (int f in type(pads, "9/0=")) yield return f;
+            Assert.Equal("Error", TestGame.field(calc, "input"));
+            foreach (int f in type(pads, "0-7/2=")) yield return f;
+            Assert.Equal("-3.5", TestGame.field(calc, "input"));
+            foreach (int f in type(pads, "+1=")) yield return f;
+            Assert.Equal("-2.5", TestGame.field(calc, "input"));
+            foreach (int f in type(pads, "C1/10=*3=")) yield return f;
+            Assert.Equal("0.3", TestGame.field(calc, "input"));
+            foreach (int f in type(pads, "C1/100000=")) yield return f;
+            Assert.Equal("1E-05", TestGame.field(calc, "input"));
+            foreach (int f in type(pads, "xxx=")) yield return f;
+            Assert.Equal("1", TestGame.field(calc, "input"));
+        }
+
+        /// <summary>
+        /// Moves the highlight to each key in turn and presses it; x deletes a character.
+        /// </summary>
+        IEnumerable<int> type(VirtualPads pads, string text)
+        {
+            foreach (char c in text)
+            {
+                int key = keys.IndexOf(c);
+                for (; key >= 0 && row != key / 4; row = (row + 1) % 4)
+                {
+                    pads.tap(1, "down");
+                    yield return 4;
+                }
+                for (; key >= 0 && col != key % 4; col = (col + 1) % 4)
+                {
+                    pads.tap(1, "right");
+                    yield return 4;
+                }
+                pads.tap(1, key >= 0 ? "a" : "x");
+                yield return 4;
+            }
+        }
+    }
+}
