@@ -85,7 +85,7 @@ namespace VirtualPad
             int index = Array.IndexOf(axes, axis);
             if (index % 2 == 1)
                 value = -value;
-            SDL_JoystickSetVirtualAxis(pads[pad - 1], index, (short)(value * 32767));
+            SDL_JoystickSetVirtualAxis(pads[pad - 1], index, (short)(value * (value < 0 ? 32768 : 32767)));
         }
 
         public void unplug(int pad)

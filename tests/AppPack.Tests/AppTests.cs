@@ -158,5 +158,58 @@ namespace AppPack.Tests
                 yield return 4;
             }
         }
+    
+        [Fact]
+        public void memoryMovesOnWhenThePatternIsRepeatedAndFailsOnAWrongButton()
+        {
+            TestGame.play(pads => memory(pads));
+        }
+
+        IEnumerable<int> memory(VirtualPads pads)
+        {
+            foreach (int f in TestGame.toMainMenu(pads)) yield return f;
+            foreach (int f in TestGame.launch(pads, 8)) yield return f;
+            App memory = TestGame.app(pads);
+            Func<string> state = () => TestGame.field(memory, "currentGameStatus").ToString();
+            pads.tap(1, "a");
+            yield return 5;
+            pads.tap(1, "x");
+            foreach (int f in TestGame.until(() => state() == "play")) yield return f;
+            // The pad's button for each direction: Y up, A down, X left, B right.
+            pads.tap(1, "yaxb".Substring((int)((List<memoryButton>)TestGame.field(memory, "buttons"))[0], 1));
+            foreach (int f in TestGame.until(() => (int)TestGame.field(memory, "level") == 2 && state() == "play")) yield return f;
+            memoryButton first = ((List<memoryButton>)TestGame.field(memory, "buttons"))[0];
+            pads.tap(1, "yaxb".Substring(((int)first + 1) % 4, 1));
+            yield return 5;
+            Assert.Equal("failure", state());
+            foreach (int f in TestGame.until(() => state() == "gameOver")) yield return f;
+        }
+
+        [Fact]
+        public void pingCountsReturnsAndEndsOnAMiss()
+        {
+            Guide.IsTrialMode = false;
+            try { TestGame.play(pads => ping(pads)); }
+            finally { Guide.IsTrialMode = true; }
+        }
+
+        IEnumerable<int> ping(VirtualPads pads)
+        {
+            foreach (int f in TestGame.toMainMenu(pads)) yield return f;
+            foreach (int f in TestGame.launch(pads, 10)) yield return f;
+            App ping = TestGame.app(pads);
+            Func<string, int> value = name => (int)TestGame.field(ping, name);
+            pads.tap(1, "a");
+            foreach (int f in TestGame.until(() => TestGame.field(ping, "currentRacketStatus").ToString() == "playing")) yield return f;
+            // The paddle follows the ball until two returns are counted, then runs away from it.
+            for (int i = 0; i < 3000 && TestGame.field(ping, "currentRacketStatus").ToString() == "playing"; i++)
+            {
+                int away = value("leftScore") >= 2 ? -1 : 1;
+                pads.stick(1, "ly", value("leftPosition") > value("ballY") ? away : -away);
+                yield return 1;
+            }
+            Assert.True(value("leftScore") >= 2);
+            Assert.Equal("gameOver", TestGame.field(ping, "currentRacketStatus").ToString());
+        }
     }
 }

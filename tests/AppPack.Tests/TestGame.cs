@@ -79,6 +79,16 @@ namespace AppPack.Tests
         }
 
         /// <summary>
+        /// Waits until the condition holds, for ten seconds of frames at the most.
+        /// </summary>
+        public static IEnumerable<int> until(Func<bool> condition)
+        {
+            for (int i = 0; i < 600 && !condition(); i++)
+                yield return 1;
+            Assert.True(condition());
+        }
+
+        /// <summary>
         /// The app the main menu is running.
         /// </summary>
         public static App app(VirtualPads pads)
