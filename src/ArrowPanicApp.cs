@@ -15,18 +15,18 @@ namespace _360MegaAppPackHD
     /// </summary>
     class ArrowPanicApp : App
     {
-        public apStatus currentStatus;
+        private apStatus currentStatus;
         /// <summary>
         /// Pads that joined on the title. Kept after a game so the title shows them still ready.
         /// </summary>
         private List<PlayerIndex> joinedPlayers;
-        public ArrayList players;
-        public ArrayList blocks;
+        private ArrayList players;
+        private ArrayList blocks;
         /// <summary>
         /// Milliseconds until the next block leaves the centre.
         /// </summary>
         private double blockTimer;
-        public int winner;
+        private int winner;
         private bool resetRequested;
 
         //sprites
