@@ -13,6 +13,9 @@ namespace VirtualPad
         {
             using (Game1 game = new Game1())
             {
+                // One update a drawn frame: on a slow software screen, catching up would draw the
+                // game several times a frame.
+                game.IsFixedTimeStep = false;
                 game.Components.Add(new VirtualPads(game, pads => play(game, pads, File.ReadAllLines(args[0]))));
                 game.Run();
             }
@@ -34,7 +37,7 @@ namespace VirtualPad
                     case "stick": pads.stick(int.Parse(w[1]), w[2], float.Parse(w[3], CultureInfo.InvariantCulture)); break;
                     case "unplug": pads.unplug(int.Parse(w[1])); break;
                     case "shot": pads.shot(w[1]); break;
-                    case "quit": yield return 1; game.Exit(); yield break;
+                    case "quit": game.Exit(); yield break;
                 }
             }
         }

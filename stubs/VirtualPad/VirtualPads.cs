@@ -97,7 +97,7 @@ namespace VirtualPad
         }
 
         /// <summary>
-        /// Saves the screen as it is drawn in the next frame.
+        /// Saves the screen as drawn in this frame.
         /// </summary>
         public void shot(string file)
         {
@@ -110,16 +110,20 @@ namespace VirtualPad
         /// </summary>
         public override void Draw(GameTime gameTime)
         {
-            if (shotFile != null)
-                saveShot();
             if (releaseFrames > 0 && --releaseFrames == 0)
             {
                 foreach (Tuple<int, string> r in releases)
                     release(r.Item1, r.Item2);
                 releases.Clear();
             }
-            if (failure != null || --waitFrames > 0)
-                return;
+            if (failure == null && --waitFrames <= 0)
+                step();
+            if (shotFile != null)
+                saveShot();
+        }
+
+        void step()
+        {
             try
             {
                 if (script.MoveNext())
