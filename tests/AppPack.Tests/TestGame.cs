@@ -18,6 +18,9 @@ namespace AppPack.Tests
     {
         TimeSpan total;
         static readonly TimeSpan step = TimeSpan.FromTicks(TimeSpan.TicksPerSecond / 60);
+        // Every game stays referenced: the finalizers of a finished game's window and platform
+        // would otherwise shut SDL down under a later game.
+        static List<TestGame> finished = new List<TestGame>();
 
         TestGame()
         {
@@ -39,6 +42,7 @@ namespace AppPack.Tests
             VirtualPads pads = new VirtualPads(game, script);
             game.Components.Add(pads);
             game.Run();
+            finished.Add(game);
             if (pads.failure != null)
                 throw new Exception("script failed", pads.failure);
         }
