@@ -15,10 +15,7 @@ namespace AppPack.Tests
         IEnumerable<int> toLounge(VirtualPads pads, int count)
         {
             foreach (int f in TestGame.toMainMenu(pads, count)) yield return f;
-            pads.tap(1, "down");
-            yield return 60;
-            pads.tap(1, "a");
-            yield return 90;
+            foreach (int f in TestGame.launch(pads, 1)) yield return f;
         }
 
         [Fact]

@@ -20,9 +20,6 @@ namespace AppPack.Tests
         // Kept, so that no finished game is finalized while the next one runs.
         static List<TestGame> games = new List<TestGame>();
         static readonly TimeSpan step = TimeSpan.FromTicks(TimeSpan.TicksPerSecond / 60);
-        // Every game stays referenced: the finalizers of a finished game's window and platform
-        // would otherwise shut SDL down under a later game.
-        static List<TestGame> finished = new List<TestGame>();
 
         TestGame()
         {
@@ -49,7 +46,6 @@ namespace AppPack.Tests
             VirtualPads pads = new VirtualPads(game, script);
             game.Components.Add(pads);
             game.Run();
-            finished.Add(game);
             if (pads.failure != null)
                 throw new Exception("script failed", pads.failure);
         }
