@@ -438,8 +438,7 @@ namespace _360MegaAppPackHD
             switch (currentSingleStatus)
             {
                 case singleplayerStatus.level:
-                    drawTextAt(spriteBatch, "Level " + level, 640, 320);
-                    drawTextAt(spriteBatch, "Break the rock with " + goal() + " presses of A", 640, 400);
+                    drawTextAt(spriteBatch, "Level " + level, 640, 360);
                     break;
                 case singleplayerStatus.getReady:
                     drawTextAt(spriteBatch, "Ready", 640, 360);
@@ -457,7 +456,8 @@ namespace _360MegaAppPackHD
                     else
                         rock.Texture = GameContent.textures["8bitunbrokenrock"];
                     rock.Draw(spriteBatch);
-                    drawTextAt(spriteBatch, "Time: " + Math.Ceiling(timer / 1000), 640, 120);
+                    if (currentSingleStatus == singleplayerStatus.playing)
+                        drawTextAt(spriteBatch, "Time: " + Math.Ceiling(timer / 1000), 640, 120);
                     drawTextAt(spriteBatch, presses + " / " + goal(), 640, 600);
                     break;
                 case singleplayerStatus.results:
