@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Reflection;
 using _360MegaAppPackHD;
 using Microsoft.Xna.Framework;
+using Microsoft.Xna.Framework.Media;
 using VirtualPad;
 using Xunit;
 
@@ -46,6 +47,9 @@ namespace AppPack.Tests
             VirtualPads pads = new VirtualPads(game, script);
             game.Components.Add(pads);
             game.Run();
+            // Its songs each hold an OpenAL source; unloaded, so a score of games does not run out.
+            MediaPlayer.Stop();
+            game.Content.Unload();
             if (pads.failure != null)
                 throw new Exception("script failed", pads.failure);
         }
