@@ -30,11 +30,6 @@ namespace _360MegaAppPackHD
             shieldTimer = 0;
             hasShield = false;
             type = typeGiven;
-            // setup must run before the fields below are set, because for stdGrown and mini it
-            // calls spawn, which sets spawned = true. The later assignment spawned = false then
-            // undoes that.
-            setup();
-
             alive = true;
             spawned = false;
             spawnTimer = 20;
@@ -43,6 +38,8 @@ namespace _360MegaAppPackHD
 
             velocityMod = 0.6f;
             vModded = false; 
+            // setup runs last: for stdGrown and mini it calls spawn, which sets spawned = true.
+            setup();
         }
         public void die()
         {

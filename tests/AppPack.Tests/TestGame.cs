@@ -20,7 +20,10 @@ namespace AppPack.Tests
         TimeSpan total;
         // Kept, so that no finished game is finalized while the next one runs.
         static List<TestGame> games = new List<TestGame>();
-        static readonly TimeSpan step = TimeSpan.FromTicks(TimeSpan.TicksPerSecond / 60);
+        /// <summary>
+        /// Game time in a frame; a test may lengthen it, as on a slow machine.
+        /// </summary>
+        public static TimeSpan step;
 
         TestGame()
         {
@@ -42,6 +45,7 @@ namespace AppPack.Tests
         /// </summary>
         public static void play(Func<VirtualPads, IEnumerable<int>> script)
         {
+            step = TimeSpan.FromTicks(TimeSpan.TicksPerSecond / 60);
             TestGame game = new TestGame();
             games.Add(game);
             VirtualPads pads = new VirtualPads(game, script);

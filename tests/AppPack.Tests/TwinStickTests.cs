@@ -115,6 +115,15 @@ namespace AppPack.Tests
             foreach (int f in shootAt(pads, enemy)) yield return f;
             Assert.False(enemy.alive);
             Assert.Equal(4, TwinStickApp.enemies.FindAll(e => e.type == EnemyType.stdGrown).Count);
+            // A child that dies splits again into minis; children keep their type's size, also in
+            // frames longer than their 20 ms growth step, as on a slow machine.
+            TestGame.step = TimeSpan.FromTicks(TimeSpan.TicksPerSecond / 30);
+            TwinStickApp.enemies.Find(e => e.type == EnemyType.stdGrown).die();
+            yield return 60;
+            List<TSEnemy> children = TwinStickApp.enemies.FindAll(e => e.type == EnemyType.stdGrown || e.type == EnemyType.mini);
+            Assert.Contains(children, e => e.type == EnemyType.mini);
+            foreach (TSEnemy child in children)
+                Assert.Equal(child.type == EnemyType.mini ? new Vector2(10, 10) : new Vector2(20, 20), child.dimensions);
         }
     }
 }
