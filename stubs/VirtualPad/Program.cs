@@ -1,5 +1,6 @@
 // Starts the real game with virtual pads that play a script file, one command a line:
-// pads N, wait F, press P BUTTON, release P BUTTON, stick P AXIS VALUE, unplug P, shot FILE, quit.
+// pads N, wait F, press P BUTTON, release P BUTTON, stick P AXIS VALUE (lx ly rx ry lt rt), unplug P,
+// shot FILE, quit.
 using System.Collections.Generic;
 using System.Globalization;
 using System.IO;

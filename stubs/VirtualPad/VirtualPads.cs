@@ -17,7 +17,7 @@ namespace VirtualPad
     public class VirtualPads : DrawableGameComponent
     {
         static readonly string[] buttons = { "a", "b", "x", "y", "back", "guide", "start", "ls", "rs", "lb", "rb", "up", "down", "left", "right" };
-        static readonly string[] axes = { "lx", "ly", "rx", "ry" };
+        static readonly string[] axes = { "lx", "ly", "rx", "ry", "lt", "rt" };
 
         /// <summary>
         /// The last vibration each pad (1 to 4) was told, low and high motor from 0 to 1.
@@ -78,12 +78,15 @@ namespace VirtualPad
         }
 
         /// <summary>
-        /// Moves a stick axis from -1 to 1, up and right positive (SDL's y grows downwards).
+        /// Moves a stick axis from -1 to 1, up and right positive (SDL's y grows downwards), or a
+        /// trigger from 0 to 1.
         /// </summary>
         public void stick(int pad, string axis, float value)
         {
             int index = Array.IndexOf(axes, axis);
-            if (index % 2 == 1)
+            if (index >= 4)
+                value = value * 2 - 1; // a trigger's axis runs from -32768, let go, to 32767
+            else if (index % 2 == 1)
                 value = -value;
             SDL_JoystickSetVirtualAxis(pads[pad - 1], index, (short)(value * (value < 0 ? 32768 : 32767)));
         }

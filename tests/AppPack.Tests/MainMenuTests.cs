@@ -46,5 +46,28 @@ namespace AppPack.Tests
             Assert.True(MessageControl.showLockedM);
             Assert.False((bool)TestGame.field(pads.Game, "outerControl.appControl.menu.inApp"));
         }
+
+        [Fact]
+        public void unpluggingTheMainPadShowsTheControllerNoticeUntilAPadInItsSlotPressesA()
+        {
+            TestGame.play(pads => notice(pads));
+        }
+
+        IEnumerable<int> notice(VirtualPads pads)
+        {
+            foreach (int f in TestGame.toMainMenu(pads, 2)) yield return f;
+            pads.unplug(1);
+            yield return 30;
+            Assert.True(MessageControl.showContM);
+            pads.tap(2, "a");
+            yield return 30;
+            Assert.True(MessageControl.showContM);
+            // The pad plugged in next takes the free first slot.
+            pads.attach(3);
+            yield return 5;
+            pads.tap(3, "a");
+            yield return 30;
+            Assert.False(MessageControl.showContM);
+        }
     }
 }
