@@ -12,8 +12,8 @@ using Xunit;
 namespace AppPack.Tests
 {
     /// <summary>
-    /// The real game, run with virtual pads by a test's script; every frame is 1/60 s of game
-    /// time, however long it takes to draw.
+    /// The real game, run with virtual pads by a test's script; every frame is one step of game
+    /// time (1/60 s unless a test sets another), however long it takes to draw.
     /// </summary>
     class TestGame : Game1
     {
