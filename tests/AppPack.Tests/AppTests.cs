@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using _360MegaAppPackHD;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.GamerServices;
+using Microsoft.Xna.Framework.Graphics;
 using VirtualPad;
 using Xunit;
 
@@ -77,7 +78,10 @@ namespace AppPack.Tests
             yield return 30;
             int hours = DateTime.Now.Hour % 12 == 0 ? 12 : DateTime.Now.Hour % 12;
             string time = hours + ":" + DateTime.Now.Minute.ToString("00");
-            Assert.InRange(redWidth(TestGame.screen(pads)), GameContent.fonts["digitalclockfont"].MeasureString(time).X - 20, GameContent.fonts["digitalclockfont"].MeasureString(time).X);
+            // The red ends where the last digit's ink does, short of its advance ("1" by 18 px).
+            SpriteFont.Glyph last = GameContent.fonts["digitalclockfont"].GetGlyphs()[time[time.Length - 1]];
+            float ink = GameContent.fonts["digitalclockfont"].MeasureString(time).X - (last.WidthIncludingBearings - last.BoundsInTexture.Width);
+            Assert.InRange(redWidth(TestGame.screen(pads)), ink - 8, ink);
 
             pads.tap(1, "start");
             yield return 40;
