@@ -387,11 +387,11 @@ namespace _360MegaAppPackHD._GravityApp
                 {
                     //get its save game
                     //open a container for out save
-                    StorageContainer container = device.OpenContainer("360 Mega Pack HD Remix Gravity Dash");
+                    using StorageContainer container = device.OpenContainer("360 Mega Pack HD Remix Gravity Dash");
                     //prepare a file path
                     string savePath = Path.Combine(container.Path, "GravityDash.sav");
-                    //open the stream
-                    FileStream stream = File.Open(savePath, FileMode.Create);
+                    //open the stream; it and the container are closed even if this fails
+                    using FileStream stream = File.Open(savePath, FileMode.Create);
                     //declare the serializer
                     XmlSerializer sr = new XmlSerializer(typeof(GravitySaveData));
                     //save
@@ -432,11 +432,11 @@ namespace _360MegaAppPackHD._GravityApp
                 {
                     //get its save game
                     //open a container for out save
-                    StorageContainer container = device.OpenContainer("360 Mega Pack HD Remix Gravity Dash");
+                    using StorageContainer container = device.OpenContainer("360 Mega Pack HD Remix Gravity Dash");
                     //prepare a file path
                     string savePath = Path.Combine(container.Path, "GravityDash.sav");
-                    //open the stream
-                    FileStream stream = File.Open(savePath, FileMode.Create);
+                    //open the stream; it and the container are closed even if this fails
+                    using FileStream stream = File.Open(savePath, FileMode.Create);
                     //declare the serializer
                     XmlSerializer sr = new XmlSerializer(typeof(GravitySaveData));
                     //save
@@ -477,17 +477,17 @@ namespace _360MegaAppPackHD._GravityApp
             //if we've got a device
             if (device.IsConnected)
             {
-                // A missing file or unreadable XML raises an exception here and lands in
-                // lostDevice, leaving data as it was.
+                // A missing file raises an exception here and lands in lostDevice, leaving data as
+                // it was; unreadable XML is replaced by a new save during setup.
                 try
                 {
                     //get its save game
                     //open a container for out save
-                    StorageContainer container = device.OpenContainer("360 Mega Pack HD Remix Gravity Dash");
+                    using StorageContainer container = device.OpenContainer("360 Mega Pack HD Remix Gravity Dash");
                     //prepare a file path
                     string savePath = Path.Combine(container.Path, "GravityDash.sav");
-                    //open the stream
-                    FileStream stream = File.Open(savePath, FileMode.Open, FileAccess.Read);
+                    //open the stream; it and the container are closed even if this fails
+                    using FileStream stream = File.Open(savePath, FileMode.Open, FileAccess.Read);
                     //declare the serializer
                     XmlSerializer sr = new XmlSerializer(typeof(GravitySaveData));
                     //load
@@ -504,6 +504,11 @@ namespace _360MegaAppPackHD._GravityApp
                         currentStatus = GravityStatus.menu;
                         menuChanged = false;
                     }
+                }
+                catch (InvalidOperationException) when (!changing)
+                {
+                    //the file holds no readable save, so setup makes a new one in its place
+                    currentSetupStatus = GravitySetupStatus.creatingSave;
                 }
                 catch (Exception)
                 {
@@ -608,6 +613,8 @@ namespace _360MegaAppPackHD._GravityApp
                 // progress moves with the player.
                 try
                 {
+                    //indicate everything is okay, unless the write below reports a lost device
+                    MessageControl.storageIsOk = true;
                     //get its save game
                     //open a container for out save
                     StorageContainer container = device.OpenContainer("360 Mega Pack HD Remix Gravity Dash");
@@ -630,8 +637,6 @@ namespace _360MegaAppPackHD._GravityApp
                         waitForDisposal(container);
                         save();
                     }
-                    //indicate everything is okay
-                    MessageControl.storageIsOk = true;
                 }
                 catch (Exception)
                 {
@@ -765,6 +770,8 @@ namespace _360MegaAppPackHD._GravityApp
         /// </summary>
         public static void lostDevice()
         {
+            //a device change waiting on this is told it failed
+            MessageControl.storageIsOk = false;
             //only show the user a message if this is a state of the game where its needed
             if (currentStatus != GravityStatus.setup)
                 MessageControl.showStorageM = true;

@@ -1031,7 +1031,8 @@ namespace _360MegaAppPackHD._GravityApp
         public void drawText(SpriteBatch spriteBatch)
         {
             string stringToWrite = ""; //title
-            if (levelName != null)
+            // While the keyboard's callback is still checking a new name, it is not drawn.
+            if (levelName != null && namingComplete)
                 stringToWrite = levelName;
             else
                 stringToWrite = "New Level";

@@ -16,13 +16,18 @@ namespace AppPack.Tests
 
         /// <summary>
         /// Launches Gravity Dash (the first card) with nobody signed in and a new storage folder,
-        /// and answers the profile notice with A; setup then picks the device and the app's own
-        /// menu shows.
+        /// holding the given save file if there is one, and answers the profile notice with A;
+        /// setup then picks the device and the app's own menu shows.
         /// </summary>
-        IEnumerable<int> toGravity(VirtualPads pads)
+        IEnumerable<int> toGravity(VirtualPads pads, string save = null)
         {
             StorageDevice.rootFolder = Directory.CreateTempSubdirectory().FullName;
             saveFile = Path.Combine(StorageDevice.rootFolder, "360 Mega Pack HD Remix Gravity Dash", "GravityDash.sav");
+            if (save != null)
+            {
+                Directory.CreateDirectory(Path.GetDirectoryName(saveFile));
+                File.WriteAllText(saveFile, save);
+            }
             SignedInGamer.SignedInGamers.Clear();
             foreach (int f in TestGame.toMainMenu(pads)) yield return f;
             pads.tap(1, "a");
@@ -53,6 +58,21 @@ namespace AppPack.Tests
             Assert.Contains(SignedInGamer.SignedInGamers, g => !g.IsGuest);
             Assert.Equal(GravityStatus.menu, GravityApp.currentStatus);
             Assert.True(File.Exists(saveFile));
+        }
+
+        [Fact]
+        public void anUnreadableSaveIsReplacedByANewOne()
+        {
+            TestGame.play(pads => unreadableSave(pads));
+        }
+
+        IEnumerable<int> unreadableSave(VirtualPads pads)
+        {
+            foreach (int f in toGravity(pads, "not a save")) yield return f;
+            Assert.Equal(GravityStatus.menu, GravityApp.currentStatus);
+            GravityApp.data = null;
+            GravityApp.loadSave(true);
+            Assert.Equal(1, GravityApp.data.levelReached);
         }
 
         [Fact]
