@@ -11,14 +11,13 @@ namespace _360MegaAppPackHD
         private RemixMainMenu menu;
 
         /// <summary>
-        /// Settings are set up after the menu is created, so the menu constructor must not depend
-        /// on them.
+        /// Settings are set up before the menu is created, so the apps' menus open on them.
         /// </summary>
         public AppControl(SpriteBatch spriteBatchGiven)
         {
             spriteBatch = spriteBatchGiven;
-            menu = new RemixMainMenu();
             Settings.initialize();
+            menu = new RemixMainMenu();
         }
 
         public void update(GameTime gameTime, SpriteBatch spriteBatch)

@@ -48,8 +48,11 @@ namespace _360MegaAppPackHD
         public void update(GameTime gameTime,SpriteBatch spriteBatch)
         {
             appUpdate(gameTime, spriteBatch);
+            // The wave plays on, looping, by the time each frame adds.
+            waveAnimation.Update(gameTime.ElapsedGameTime, true);
 
-            if (Settings.menuReturnRequested)
+            // As in the other apps, the return waits until the pause menu has faded out.
+            if (Settings.menuReturnRequested && !inMenu)
             {
                 Settings.menuReturnRequested = false;
                 inMenu = false;

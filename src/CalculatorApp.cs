@@ -223,13 +223,15 @@ namespace _360MegaAppPackHD
                         int currentOp = i;
                         i++;
 
-                        // The whole operand after an operator, fraction included, is gathered
-                        // before the operator is applied.
-                        while (i < charCount && (char.IsNumber(chars[i]) || chars[i] == '.' || chars[i] == ','))
+                        // The whole operand after an operator, fraction and exponent included
+                        // (a negative result such as "-1E-05"), is gathered before the operator is
+                        // applied. An exponent cut short by X counts as none.
+                        while (i < charCount && (char.IsNumber(chars[i]) || chars[i] == '.' || chars[i] == ',' || chars[i] == 'E' || (chars[i - 1] == 'E' && isOp(chars[i]))))
                         {
                             currentString = currentString + chars[i];
                             i++;
                         }
+                        currentString = currentString.TrimEnd('E', '+', '-');
 
                         switch (chars[currentOp])
                         {
@@ -243,7 +245,8 @@ namespace _360MegaAppPackHD
                                 break;
 
                             // Double division by zero gives Infinity or NaN rather than throwing.
-                            // Infinity is turned into "Error" below, while NaN is kept as text.
+                            // Either infinity is turned into "Error" below, while NaN is kept as
+                            // text.
                             case '/': finalValue /= double.Parse(currentString);
                                 break;
                         }
@@ -261,7 +264,7 @@ namespace _360MegaAppPackHD
                 input = "Error";
             }
 
-            if (input == "Infinity")
+            if (double.IsInfinity(finalValue))
             {
                 input = "Error";
             }

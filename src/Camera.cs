@@ -236,12 +236,12 @@ namespace _360MegaAppPackHD
             switch (status)
             {
                 case State.TravelingToTarget:
-                    // The move ends only when the start was already within 5 units of the target
-                    // and the view is within 3. From any farther start point, this branch never
-                    // ends the move.
+                case State.AdjustingSpeed:
+                    // The move ends once the view is within 3 units of the target; during the
+                    // wait, only when the start was already within 5 units of it.
                     if (direction == 1 || direction == 3)
                     {
-                        if (Math.Abs(yTarget - yPrev) < 5 && Math.Abs(yTarget - _pos.Y) < 3)
+                        if ((status == State.AdjustingSpeed || Math.Abs(yTarget - yPrev) < 5) && Math.Abs(yTarget - _pos.Y) < 3)
                         {
                             status = State.Idle;
                             _pos.Y = yTarget;
@@ -253,7 +253,7 @@ namespace _360MegaAppPackHD
                     }
                     else
                     {
-                        if (Math.Abs(xTarget - xPrev) < 5 && Math.Abs(xTarget - _pos.X) < 3)
+                        if ((status == State.AdjustingSpeed || Math.Abs(xTarget - xPrev) < 5) && Math.Abs(xTarget - _pos.X) < 3)
                         {
                             status = State.Idle;
                             _pos.X = xTarget;
@@ -263,8 +263,6 @@ namespace _360MegaAppPackHD
                             speed = 0;
                         }
                     }
-                    break;
-                case State.AdjustingSpeed:
                     break;
             }
 

@@ -48,12 +48,12 @@ namespace _360MegaAppPackHD
                 fadeStatus = status.fadingOut;
                 inFade = true;
             }
+            // The clock is read once a frame, so the check and the drawn text agree.
+            DateTime now = DateTime.Now;
             //if its digital, get the digital values for hours and minutes
             if (Settings.currentClockType == clockType.digital)
             {
-                // DateTime.Now is read again for each minute value below, so a minute change
-                // mid-frame can mix values from two readings.
-                int hours = DateTime.Now.Hour;
+                int hours = now.Hour;
                 //convert to a twelve hour clock
                 if (hours > 12)
                     hours -= 12;
@@ -62,21 +62,21 @@ namespace _360MegaAppPackHD
                 if (hours == 0)
                     hours = 12;
                 //tidy up the appearance in case it should be something like 1:9
-                if (DateTime.Now.Minute < 10)
+                if (now.Minute < 10)
                 {
                     // A leading zero is added to minutes under 10, so 1:09 is shown rather than
                     // 1:9.
-                    Vector2 size = GameContent.fonts["digitalclockfont"].MeasureString(hours + ":0" + DateTime.Now.Minute);
-                    spriteBatch.DrawString(GameContent.fonts["digitalclockfont"], hours + ":0" + DateTime.Now.Minute, 
+                    Vector2 size = GameContent.fonts["digitalclockfont"].MeasureString(hours + ":0" + now.Minute);
+                    spriteBatch.DrawString(GameContent.fonts["digitalclockfont"], hours + ":0" + now.Minute, 
                         new Vector2(640, 360) - size / 2,
                         new Color(Color.Red.R, Color.Red.G, Color.Red.B, (byte)MathHelper.Clamp(alphaValue, 0, 255)));
                 }
                 else
                 {
                     //draw the time
-                    Vector2 size = GameContent.fonts["digitalclockfont"].MeasureString(hours + ":" + DateTime.Now.Minute);
+                    Vector2 size = GameContent.fonts["digitalclockfont"].MeasureString(hours + ":" + now.Minute);
                     // The text is centered by taking half its measured size off the screen center.
-                    spriteBatch.DrawString(GameContent.fonts["digitalclockfont"], hours + ":" + DateTime.Now.Minute, 
+                    spriteBatch.DrawString(GameContent.fonts["digitalclockfont"], hours + ":" + now.Minute, 
                         new Vector2(640, 360) - size / 2,
                         new Color(Color.Red.R, Color.Red.G, Color.Red.B, (byte)MathHelper.Clamp(alphaValue, 0, 255)));
                 }
@@ -86,19 +86,19 @@ namespace _360MegaAppPackHD
             {
                 // 720 minutes make one full turn of the hour hand, that is twelve hours.
                 double total = 720; //That's the total number of Hours and minutes of the day
-                double currentTime = DateTime.Now.Hour;
+                double currentTime = now.Hour;
                 //conver to twelve hour clock values!!!
                 if (currentTime >= 12)
                     currentTime -= 12;
                 //get the minutes of the day
-                double timeMeasurement = currentTime * 60 + DateTime.Now.Minute;//Gets the minute of Day
+                double timeMeasurement = currentTime * 60 + now.Minute;//Gets the minute of Day
                 // For example 3:30 is 210 minutes, 210/720 of a turn, about 1.83 radians
                 // clockwise.
                 double totalRotationHour = ((timeMeasurement / total) * (2 * Math.PI));//This is to get the current time to rotate the hour hand
                 float rotationHour = (float)totalRotationHour;
                 hourHand.Rotation = rotationHour;//Change the position of the hand to the current time
                 //do the same thing for minutes
-                double totalRotationMinutes = ((DateTime.Now.Minute / 60.0) * (2 * Math.PI));//Same thing for the minute hand
+                double totalRotationMinutes = ((now.Minute / 60.0) * (2 * Math.PI));//Same thing for the minute hand
                 // For example 15 minutes is a quarter turn, about 1.57 radians; seconds are not
                 // used, so the minute hand jumps once a minute.
                 float rotationMinutes = (float)totalRotationMinutes;

@@ -42,9 +42,6 @@ namespace _360MegaAppPackHD
         public DestinationSprite(Texture2D textureGiven, Vector2 positionGiven, Vector2 destinationGiven)
             : base(textureGiven, positionGiven)
         {
-            // The four-argument constructor leaves the fade status, alpha, size target, size
-            // increment and timers at their defaults, so a sprite built that way starts with alpha
-            // 0 and a zero fade interval.
             currentStatus = status.fadeComplete;
             
             // Fully opaque; fades step this by 10 every timer interval, so a full fade from 255 to
@@ -53,8 +50,7 @@ namespace _360MegaAppPackHD
             velocitySet = false;
             moveComplete = false;
             destination = destinationGiven;
-            // A destination size of 1 means no scaling is aimed for until setDestination supplies
-            // a size.
+            // The sprite aims for its normal size, 1, until setDestination supplies another size.
             destinationSize = 1;
             speed = 1000;
             sizeIncrement = 0;
@@ -73,12 +69,16 @@ namespace _360MegaAppPackHD
         public DestinationSprite(Texture2D textureGiven, Vector2 positionGiven, Vector2 originGiven, Vector2 destinationGiven)
             : base(textureGiven, positionGiven, originGiven)
         {
-            // Unlike the other constructor, alphaValue, timer and currentTimer are left at zero
-            // here, so update draws this sprite transparent unless a fade in is started.
+            // Starts opaque, not fading and aiming for size 1, as the other constructor does.
+            currentStatus = status.fadeComplete;
+            alphaValue = 255;
             velocitySet = false;
             moveComplete = false;
             destination = destinationGiven;
+            destinationSize = 1;
             speed = 1000;
+            timer = 10;
+            currentTimer = 10;
         }
         /// <summary>
         /// Sets a new destination for the model
@@ -216,6 +216,9 @@ namespace _360MegaAppPackHD
             {
                 //the velocity is our current attempt if we get to that point
                 velocity = direction * aSpeed;
+                // The size changes by the share of the remaining distance this step covers, so it
+                // reaches the destination size on arrival.
+                sizeIncrement = sizeDistance * (distance - updatedDistanceLength) / distance;
             }
             //otherwise , we can finish this movement
             else
@@ -224,6 +227,7 @@ namespace _360MegaAppPackHD
                 // final frame lands exactly instead of oscillating around it.
                 moveComplete = true;
                 Position = destination;
+                sizeIncrement = sizeDistance;
             }
             // When the sprite already sits on the destination the direction normalizes from a zero
             // vector; the zero returned here keeps it still while the move is marked complete.

@@ -69,7 +69,7 @@ namespace _360MegaAppPackHD
         private int ballX;
         private int oldBallX;
 
-        private int ballY;
+        private double ballY;
 
         private double ballXVelocity;
         private double ballYVelocity;
@@ -437,12 +437,11 @@ namespace _360MegaAppPackHD
             // oldBallX must be captured before the move, because leftCollsion and rightCollision
             // detect a paddle crossing by comparing the previous and current X.
             oldBallX = ballX;
-            // Displacement is velocity × velocityMod × elapsed ms, truncated to int each frame. At
-            // 16.7 ms, ballXVelocity -1 and velocityMod .5, that is (int)(-8.35) = -8 px.
-            // Sub-pixel remainders are lost, so very small Y velocities can round to zero
-            // movement.
+            // Displacement is velocity × velocityMod × elapsed ms. X is truncated to int each
+            // frame: at 16.7 ms, ballXVelocity -1 and velocityMod .5, that is (int)(-8.35) = -8 px.
+            // Y keeps its fraction, so even the smallest Y velocity moves the ball.
             ballX += (int)(ballXVelocity * velocityMod * gameTime.ElapsedGameTime.TotalMilliseconds);
-            ballY += (int)(ballYVelocity * velocityMod * gameTime.ElapsedGameTime.TotalMilliseconds);
+            ballY += ballYVelocity * velocityMod * gameTime.ElapsedGameTime.TotalMilliseconds;
 
             if (topCollision())
             {
@@ -504,12 +503,12 @@ namespace _360MegaAppPackHD
             if (leftPosition + paddleSize / 2 >= bottomBoundary && leftVelocity > 0)
                 leftVelocity = 0;
 
-            // The right paddle uses strict comparisons while the left uses <= and >=, so a right
-            // paddle resting exactly on a boundary keeps its velocity.
-            if (rightPosition - paddleSize / 2 < topBoundary && rightVelocity < 0)
+            // As for the left paddle, a right paddle resting exactly on a boundary, where the clamp
+            // in physicsUpdate leaves it, loses its velocity.
+            if (rightPosition - paddleSize / 2 <= topBoundary && rightVelocity < 0)
                 rightVelocity = 0;
 
-            if (rightPosition + paddleSize / 2 > bottomBoundary && rightVelocity > 0)
+            if (rightPosition + paddleSize / 2 >= bottomBoundary && rightVelocity > 0)
                 rightVelocity = 0;
         }
 
@@ -885,7 +884,7 @@ namespace _360MegaAppPackHD
             // game over even though paddleBallVisible is true.
             if ((currentRacketStatus == racketStatus.playing && currentGameType == gameType.racket) || (currentNormalStatus == normalStatus.playing && currentGameType == gameType.standard))
             {
-                ball = new Sprite(GameContent.textures["pixel"], new Rectangle(ballX - ballSize / 2, ballY - ballSize / 2, ballSize, ballSize), Color.White);
+                ball = new Sprite(GameContent.textures["pixel"], new Rectangle(ballX - ballSize / 2, (int)ballY - ballSize / 2, ballSize, ballSize), Color.White);
                 ball.Draw(spriteBatch);
             }
         }

@@ -97,14 +97,13 @@ namespace _360MegaAppPackHD
                         toggleOptions.Add(options.Digital);
                         int currentIndex = 0;
                         // This toggle lists Analog before Digital, so an analog clock opens on
-                        // index 1 and a digital one on index 0, the opposite of the order the
-                        // settings enum suggests.
+                        // index 0 and a digital one on index 1.
                         switch (Settings.currentClockType)
                         {
                             case clockType.analog:
-                                currentIndex = 1; break;
-                            case clockType.digital:
                                 currentIndex = 0; break;
+                            case clockType.digital:
+                                currentIndex = 1; break;
                         }
                         menuOptions.Add(new ToggleOption("Type", toggleOptions, 320, currentIndex));
                         menuOptions.Add(new SelectableOption(400, options.returnToMenu));

@@ -111,10 +111,10 @@ namespace _360MegaAppPackHD
                     // retried play lands one song before the one that failed.
                     if (previousMoveType == moveType.down)
                         customSongIndex -= 2;
-                    // An index of zero or below wraps to the last custom song, so a backwards
-                    // retry from the first song goes round to the end of the list.
-                    if (customSongIndex <= 0)
-                        customSongIndex = customSongs.Count - 1;
+                    // An index below zero wraps round to the end of the list, so a backwards
+                    // retry from the first song lands on the last one.
+                    if (customSongIndex < 0)
+                        customSongIndex += customSongs.Count;
                 }
                 else
                 {
@@ -246,17 +246,28 @@ namespace _360MegaAppPackHD
                     if (Settings.nextRequested)
                     {
                         previousMoveType = moveType.up;
-                        gameSongIndex++;
+                        // A custom soundtrack steps its own list instead of the bundled one.
+                        if (Settings.customSoundtrack)
+                            customSongIndex++;
+                        else
+                            gameSongIndex++;
                         if (gameSongIndex >= gameSongs.Count)
                             gameSongIndex = 0;
+                        if (Settings.customSoundtrack && customSongIndex >= customSongs.Count)
+                            customSongIndex = 0;
                         Settings.nextRequested = false;
                     }
                     if (Settings.previousRequested)
                     {
                         previousMoveType = moveType.down;
-                        gameSongIndex--;
+                        if (Settings.customSoundtrack)
+                            customSongIndex--;
+                        else
+                            gameSongIndex--;
                         if (gameSongIndex < 0)
                             gameSongIndex = gameSongs.Count - 1;
+                        if (Settings.customSoundtrack && customSongIndex < 0)
+                            customSongIndex = customSongs.Count - 1;
                         Settings.previousRequested = false;
                     }
                     // If a replay is already pending, the player is not stopped again; the index

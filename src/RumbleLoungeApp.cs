@@ -655,9 +655,9 @@ namespace _360MegaAppPackHD
                         // Pulse ramps between 0.3 and 1 in steps of 0.01 every 10 ms, which is 70
                         // steps or about 0.7 seconds per direction.
                         currentTimer -= gameTime.ElapsedGameTime.TotalMilliseconds;
-                        if (currentTimer < 0)
+                        while (currentTimer < 0)
                         {
-                            currentTimer = timerSetting; //resets timer for constant frame updates
+                            currentTimer += timerSetting; //carries the remainder over for steady 10 ms steps
                             if (increasing)
                             {
                                 lVibration += .01f;
@@ -766,9 +766,9 @@ namespace _360MegaAppPackHD
                     // Counter advances every 10 ms. At 100 ticks, about 1 second, full strength
                     // swaps between the left and right motors.
                     currentTimer -= gameTime.ElapsedGameTime.TotalMilliseconds;
-                    if (currentTimer < 0)
+                    while (currentTimer < 0)
                     {
-                        currentTimer = timerSetting; //resets timer for constant frame updates
+                        currentTimer += timerSetting; //carries the remainder over for steady 10 ms steps
                         counter++;
                     }
                     if (counter >= 100)
@@ -803,9 +803,9 @@ namespace _360MegaAppPackHD
                         // counter moves to 1 and the burst phase starts.
                         if (counter >= 1)
                         {
-                            if (currentTimer < 0)
+                            while (currentTimer < 0)
                             {
-                                currentTimer = timerSetting; //resets timer for constant frame updates
+                                currentTimer += timerSetting; //carries the remainder over for steady 10 ms steps
                                 counter++;
                             }
                             // During the burst phase, ticks 0 to 25 of each block of 50 are on and
@@ -831,9 +831,9 @@ namespace _360MegaAppPackHD
                         }
                         else
                         {
-                            if (currentTimer < 0)
+                            while (currentTimer < 0)
                             {
-                                currentTimer = timerSetting; //resets timer for constant frame updates
+                                currentTimer += timerSetting; //carries the remainder over for steady 10 ms steps
                                 // The ramp rises 0.001 every 10 ms, so going from 0 to 1 takes
                                 // about 10 seconds.
                                 lVibration += .001f;
@@ -866,9 +866,9 @@ namespace _360MegaAppPackHD
                     else
                     {
                         currentTimer -= gameTime.ElapsedGameTime.TotalMilliseconds;
-                        if (currentTimer <= 0)
+                        while (currentTimer <= 0)
                         {
-                            currentTimer = timerSetting; //resets timer for constant frame updates
+                            currentTimer += timerSetting; //carries the remainder over for steady 10 ms steps
                             counter++;
                             // A hidden level rises from 0 to 1 over about 10 seconds and then
                             // wraps back to 0.

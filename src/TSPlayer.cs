@@ -230,6 +230,8 @@ namespace _360MegaAppPackHD
                     bullet.update(gameTime);
                 }
             }
+            // The text is brought up to date first, as the bullets of a dead player still score.
+            updateText();
             textPositionAssignment();
         }
 

@@ -143,6 +143,13 @@ namespace Microsoft.Xna.Framework.GamerServices
 
         public IList<Matrix> BoneTransforms { get; } = new Matrix[0];
         public AvatarExpression Expression { get; }
+
+        /// <summary>
+        /// The stand-in has no bones to move, so there is nothing to advance.
+        /// </summary>
+        public void Update(TimeSpan elapsedAnimationTime, bool loop)
+        {
+        }
     }
 
     public class AvatarRenderer

@@ -68,7 +68,8 @@ namespace AppPack.Tests
         [Fact]
         public void clockShowsTwelveHourTimeAndSwitchesToAnalog()
         {
-            TestGame.play(pads => clock(pads));
+            try { TestGame.play(pads => clock(pads)); }
+            finally { Guide.IsTrialMode = true; }
         }
 
         IEnumerable<int> clock(VirtualPads pads)
@@ -91,6 +92,15 @@ namespace AppPack.Tests
             yield return 40;
             Assert.Equal(clockType.analog, Settings.currentClockType);
             Assert.Equal(0, redWidth(TestGame.screen(pads)));
+
+            // Buying the game rebuilds the open app's menu, which must open on the stored type.
+            Guide.IsTrialMode = false;
+            yield return 5;
+            pads.tap(1, "start");
+            yield return 40;
+            pads.tap(1, "b");
+            yield return 40;
+            Assert.Equal(clockType.analog, Settings.currentClockType);
         }
 
         /// <summary>
@@ -138,6 +148,11 @@ namespace AppPack.Tests
             Assert.Equal("1E-05", TestGame.field(calc, "input"));
             foreach (int f in type(pads, "xxx=")) yield return f;
             Assert.Equal("1", TestGame.field(calc, "input"));
+            // A negative result in exponent form keeps its exponent, and minus infinity is an error.
+            foreach (int f in type(pads, "C0-1/100000=*2=")) yield return f;
+            Assert.Equal("-2E-05", TestGame.field(calc, "input"));
+            foreach (int f in type(pads, "/0=")) yield return f;
+            Assert.Equal("Error", TestGame.field(calc, "input"));
         }
 
         /// <summary>
@@ -202,7 +217,7 @@ namespace AppPack.Tests
             foreach (int f in TestGame.toMainMenu(pads)) yield return f;
             foreach (int f in TestGame.launch(pads, 10)) yield return f;
             App ping = TestGame.app(pads);
-            Func<string, int> value = name => (int)TestGame.field(ping, name);
+            Func<string, int> value = name => Convert.ToInt32(TestGame.field(ping, name));
             pads.tap(1, "a");
             foreach (int f in TestGame.until(() => TestGame.field(ping, "currentRacketStatus").ToString() == "playing")) yield return f;
             // The paddle follows the ball until two returns are counted, then runs away from it.
