@@ -2,7 +2,7 @@ namespace _360MegaAppPackHD._GravityApp
 {
     partial class GravityLevelData
     {
-        static GravityLevel bounchingAround()
+        static GravityLevel bouncingAround()
         {
             // Each call builds a new GravityLevel, so changes one caller makes to the returned
             // level never reach a level from another call. The layout below adds 420 blocks: 160

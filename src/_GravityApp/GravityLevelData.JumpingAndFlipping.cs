@@ -18,7 +18,7 @@ namespace _360MegaAppPackHD._GravityApp
             // Written as a subtraction from zero, so the value is -0.6. The negative sign is what
             // makes the stage scroll left. Flipping the sign or setting it to zero would stop the
             // blocks moving toward the player.
-            level.speed = 0 - 0.6f;
+            level.speed = -0.6f;
 
             // Row 1 is a solid hazard strip covering every column, 1 through 98, with no gaps.
             // Whenever the player reaches this edge, they touch a hazard. If you extend the stage,

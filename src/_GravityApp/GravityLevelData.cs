@@ -49,7 +49,7 @@ namespace _360MegaAppPackHD._GravityApp
                 case 16: return longJumps();
                 case 17: return trick();
                 case 18: return illusion();
-                case 19: return bounchingAround();
+                case 19: return bouncingAround();
                 case 20: return cuttingItClose();
                 case 21: return crossingTheStreams();
                 case 22: return stairs();
