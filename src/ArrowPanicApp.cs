@@ -237,7 +237,7 @@ namespace _360MegaAppPackHD
             for (int i = blocks.Count - 1; i >= 0; i--)
             {
                 gameBlock g = (gameBlock)blocks[i];
-                if (g.isDestroyed() || g.getX() < -80 || g.getX() > 1280 || g.getY() < -80 || g.getY() > 720)
+                if (g.isDestroyed() || g.getX() < -80 || g.getX() > WindowX.x || g.getY() < -80 || g.getY() > WindowX.y)
                     blocks.RemoveAt(i);
             }
 

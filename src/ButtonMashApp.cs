@@ -44,7 +44,7 @@ namespace _360MegaAppPackHD
         {
             currentMenu = new Menu(type.buttonmash);
 
-            blackBackground = new Sprite(GameContent.textures["pixel"], new Rectangle(0, 0, 1280, 720), Color.Black);
+            blackBackground = new Sprite(GameContent.textures["pixel"], new Rectangle(0, 0, WindowX.x, WindowX.y), Color.Black);
             logo = new Sprite(GameContent.textures["8bitlogo"], new Vector2(0, 0));
             background = new Sprite(GameContent.textures["8bitbg"], new Vector2(0, 0));
             greenSword = new Sprite(GameContent.textures["greensword"], new Vector2(320, 250), new Vector2(GameContent.textures["greensword"].Width / 2, GameContent.textures["greensword"].Height / 2));

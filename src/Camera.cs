@@ -191,16 +191,16 @@ namespace _360MegaAppPackHD
                 case 0:
                     break;
                 case 1:
-                    yTarget = 720 * newAxisY;
+                    yTarget = WindowX.y * newAxisY;
                     break;
                 case 2:
-                    xTarget = -1280 * newAxisX;
+                    xTarget = -WindowX.x * newAxisX;
                     break;
                 case 3:
-                    yTarget = -720 * newAxisY;
+                    yTarget = -WindowX.y * newAxisY;
                     break;
                 case 4:
-                    xTarget = 1280 * newAxisX;
+                    xTarget = WindowX.x * newAxisX;
                     break;
             }
 

@@ -26,10 +26,10 @@ namespace _360MegaAppPackHD
 
         public FlashlightApp()
         {
-            blackBackground = new Sprite(GameContent.textures["pixel"], new Rectangle(0, 0, 1280, 720));
+            blackBackground = new Sprite(GameContent.textures["pixel"], new Rectangle(0, 0, WindowX.x, WindowX.y));
             blackBackground.Color = Color.Black;
 
-            light = new Sprite(GameContent.textures["pixel"], new Rectangle(0, 0, 1280, 720));
+            light = new Sprite(GameContent.textures["pixel"], new Rectangle(0, 0, WindowX.x, WindowX.y));
 
             currentMenu = new Menu(type.flashlight);
 

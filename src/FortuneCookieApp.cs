@@ -39,7 +39,7 @@ namespace _360MegaAppPackHD
             // only once for each fortune.
             checkText();
 
-            whiteFlash = new Sprite(GameContent.textures["pixel"], new Rectangle(0, 0, 1280, 720));
+            whiteFlash = new Sprite(GameContent.textures["pixel"], new Rectangle(0, 0, WindowX.x, WindowX.y));
             falphaValue = 0;
 
             currentStatus = fortuneStatus.waiting;

@@ -26,7 +26,7 @@ namespace _360MegaAppPackHD
 
            currentStatus = fortuneStatus.waiting;
             background = new Sprite(GameContent.textures["crystalball"], new Vector2(0,0));
-            whiteFlash = new Sprite(GameContent.textures["pixel"], new Rectangle(0, 0, 1280, 720));
+            whiteFlash = new Sprite(GameContent.textures["pixel"], new Rectangle(0, 0, WindowX.x, WindowX.y));
             // Starts fully transparent because falphaValue is 0.
             alphaLevel = new Color((byte)255, (byte)255, (byte)255, (byte)MathHelper.Clamp(falphaValue, 0, 255));
             // Milliseconds between alpha steps; at 10 per step, going from 0 to past 255 takes 26

@@ -46,8 +46,8 @@ namespace _360MegaAppPackHD
             // The GamerServicesComponent must be added before Guide or SignedInGamer are used.
             // previousIsTrial is read from Guide below, in this same constructor.
             Components.Add(new Microsoft.Xna.Framework.GamerServices.GamerServicesComponent(this));
-            graphics.PreferredBackBufferWidth = 1280;
-            graphics.PreferredBackBufferHeight = 720;
+            graphics.PreferredBackBufferWidth = WindowX.x;
+            graphics.PreferredBackBufferHeight = WindowX.y;
             graphics.SynchronizeWithVerticalRetrace = true;
             graphics.ApplyChanges();
 
@@ -69,7 +69,7 @@ namespace _360MegaAppPackHD
         protected override void Initialize()
         {
             // The render target is the same size as the 1280x720 back buffer.
-            renderTarget = new RenderTarget2D(GraphicsDevice, 1280, 720, false, SurfaceFormat.Color, DepthFormat.None);
+            renderTarget = new RenderTarget2D(GraphicsDevice, WindowX.x, WindowX.y, false, SurfaceFormat.Color, DepthFormat.None);
             base.Initialize();
         }
 

@@ -46,7 +46,7 @@ namespace _360MegaAppPackHD
             velocityMod = .5;
             velocityMod2 = .5;
 
-            blackBackground = new Sprite(GameContent.textures["pixel"], new Rectangle(0, 0, 1280, 720), Color.Black);
+            blackBackground = new Sprite(GameContent.textures["pixel"], new Rectangle(0, 0, WindowX.x, WindowX.y), Color.Black);
             // The white outer rectangle extends 5 px beyond each boundary and the black inner one
             // covers the playfield, which leaves a 5 px border frame.
             outerBoundary = new Sprite(GameContent.textures["pixel"], new Rectangle(leftBoundary - 5, topBoundary - 5, rightBoundary - leftBoundary + 10, bottomBoundary - topBoundary + 10), Color.White);
@@ -951,7 +951,7 @@ namespace _360MegaAppPackHD
             ballYVelocity = .25;
             velocityMod = .5;
 
-            blackBackground = new Sprite(GameContent.textures["pixel"], new Rectangle(0, 0, 1280, 720), Color.Black);
+            blackBackground = new Sprite(GameContent.textures["pixel"], new Rectangle(0, 0, WindowX.x, WindowX.y), Color.Black);
             outerBoundary = new Sprite(GameContent.textures["pixel"], new Rectangle(leftBoundary - 5, topBoundary - 5, rightBoundary - leftBoundary + 10, bottomBoundary - topBoundary + 10), Color.White);
             innerBoundary = new Sprite(GameContent.textures["pixel"], new Rectangle(leftBoundary, topBoundary, rightBoundary - leftBoundary, bottomBoundary - topBoundary), Color.Black);
 

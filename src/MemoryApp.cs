@@ -125,7 +125,7 @@ namespace _360MegaAppPackHD
             memoryGameOver = new Sprite(GameContent.textures["memorygameover"], new Vector2(640, 360), new Vector2(GameContent.textures["memorystart"].Width / 2, GameContent.textures["memorystart"].Height / 2));
 
             background = new Sprite(GameContent.textures["background"], new Vector2(0, 0));
-            darkTool = new Sprite(GameContent.textures["pixel"], new Rectangle(0, 0, 1280, 720));
+            darkTool = new Sprite(GameContent.textures["pixel"], new Rectangle(0, 0, WindowX.x, WindowX.y));
 
 
             gameFont = GameContent.fonts["defaultfont4"];

@@ -68,10 +68,10 @@ namespace _360MegaAppPackHD
         {
             isGravity = false;
 
-            whiteCover = new Sprite(GameContent.textures["pixel"], new Rectangle(0, 0, 1280, 720), Color.White);
+            whiteCover = new Sprite(GameContent.textures["pixel"], new Rectangle(0, 0, WindowX.x, WindowX.y), Color.White);
             arrowsVisible = true;
             
-            menuFader = new Sprite(GameContent.textures["pixel"], new Rectangle(0, 0, 1280, 720));
+            menuFader = new Sprite(GameContent.textures["pixel"], new Rectangle(0, 0, WindowX.x, WindowX.y));
             menuFader.Color = new Color(255, 255, 255, (int)MathHelper.Clamp(alphaValue, 0, 255));
             menuFaderAlphaValue = 0;
             menuFaderStatus = status.fadeComplete;
@@ -105,7 +105,7 @@ namespace _360MegaAppPackHD
 
             initializeCards();
 
-            whiteStripe = new Sprite(GameContent.textures["pixel"], new Rectangle(0, 550, 1280, 100));
+            whiteStripe = new Sprite(GameContent.textures["pixel"], new Rectangle(0, 550, WindowX.x, 100));
             
             currentStatus = status.fadingIn;
             inMenu = false;
@@ -126,8 +126,8 @@ namespace _360MegaAppPackHD
             bBanner = new Sprite(GameContent.textures["angledBanner2"], new Vector2(700, 350));
 
 
-            background = new Sprite(GameContent.textures["pixel"], new Rectangle(0, 0, 1280, 720), new Color(254, 255, 149));
-            appBack = new Sprite(GameContent.textures["pixel"], new Rectangle(100, 0, 500, 720), new Color(255, 234, 117));
+            background = new Sprite(GameContent.textures["pixel"], new Rectangle(0, 0, WindowX.x, WindowX.y), new Color(254, 255, 149));
+            appBack = new Sprite(GameContent.textures["pixel"], new Rectangle(100, 0, 500, WindowX.y), new Color(255, 234, 117));
 
             angledBack = new Sprite(GameContent.textures["angledBack"], new Vector2(700, 120));
             angledBack.Color = new Color(255, 234, 117);
@@ -576,13 +576,13 @@ namespace _360MegaAppPackHD
             // Positions the selected card at y = 360, the vertical centre of a 720 px screen, with
             // its neighbours spaced 720 apart. For example, with index 2, the cards sit at -1080,
             // -360, 360, 1080, and so on.
-            int yAddition = 360 - 720 * index;
+            int yAddition = 360 - WindowX.y * index;
 
             for (int i = 0; i < titleCards.Count; i++)
             {
                 // X is kept as it is; only Y moves.
                 titleCards[i].representingSprite.setDestination(new Vector2(titleCards[i].representingSprite.Position.X, yAddition), 1);
-                yAddition += 720;
+                yAddition += WindowX.y;
             }
 
             foreach (AppTitleCard card in titleCards)
@@ -816,7 +816,7 @@ namespace _360MegaAppPackHD
                 titleCards[i].representingSprite.speed = 2000;
 
                 titleCards[i].representingSprite.Origin = new Vector2(titleCards[i].representingSprite.Texture.Width / 2, titleCards[i].representingSprite.Texture.Height / 2);
-                start += 720;
+                start += WindowX.y;
                 int xPos = 370;
                 titleCards[i].representingSprite.Position = new Vector2(xPos,start);
 

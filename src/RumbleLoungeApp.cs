@@ -93,8 +93,8 @@ namespace _360MegaAppPackHD
             mainMenu = new Menu(type.rumbleLoungeMain);
             background = new Sprite(GameContent.textures["lounge"], new Vector2(0, 0));
             currentStatus = loungeStatus.mainMenu;
-            optionSelector = new Sprite(GameContent.textures["twooptions"], new Vector2(1280 / 2, 720 / 2), new Vector2((float)(GameContent.textures["twooptions"].Width / 2), (float)(GameContent.textures["twooptions"].Height / 2)));
-            selector = new Sprite(GameContent.textures["optionselector"], new Vector2(1280 / 2, 720 / 2 - GameContent.textures["twooptions"].Height / 4), new Vector2(GameContent.textures["optionselector"].Width / 2, GameContent.textures["optionselector"].Height / 2));
+            optionSelector = new Sprite(GameContent.textures["twooptions"], new Vector2(WindowX.x / 2, WindowX.y / 2), new Vector2((float)(GameContent.textures["twooptions"].Width / 2), (float)(GameContent.textures["twooptions"].Height / 2)));
+            selector = new Sprite(GameContent.textures["optionselector"], new Vector2(WindowX.x / 2, WindowX.y / 2 - GameContent.textures["twooptions"].Height / 4), new Vector2(GameContent.textures["optionselector"].Width / 2, GameContent.textures["optionselector"].Height / 2));
             selectedOption = loungeStatus.auto;
             presetMeasure = GameContent.fonts["defaultfont"].MeasureString("Preset Massage");
             fullControlMeasure = GameContent.fonts["defaultfont"].MeasureString("Full Control");
@@ -113,12 +113,12 @@ namespace _360MegaAppPackHD
             manualStatus = status.fadeComplete;
             // The full-control view starts fully transparent so that it can fade in.
             manualAlpha = 0;
-            manualDark = new Sprite(GameContent.textures["pixel"], new Rectangle(0, 0, 1280, 720));
+            manualDark = new Sprite(GameContent.textures["pixel"], new Rectangle(0, 0, WindowX.x, WindowX.y));
             miniSpirals = new List<MiniSpiral>();
             // The first background spiral appears after 2 seconds. Later ones come every 1 to 2
             // seconds.
             spiralTimer = 2000;
-            presetLabel = new Sprite(GameContent.textures["optionselector"], new Vector2(1280 / 2, 500), new Vector2(GameContent.textures["optionselector"].Width / 2, GameContent.textures["optionselector"].Height / 2));
+            presetLabel = new Sprite(GameContent.textures["optionselector"], new Vector2(WindowX.x / 2, 500), new Vector2(GameContent.textures["optionselector"].Width / 2, GameContent.textures["optionselector"].Height / 2));
             presetLabel.Color = Color.Black;
             presetAlpha = 0;
             presetTimer = 30;
@@ -421,7 +421,7 @@ namespace _360MegaAppPackHD
                         presetLabel.Color = aUpdateColorSpriteBlack;
                         presetLabel.Draw(spriteBatch);
                         Vector2 typeMeasure = appFont.MeasureString("Massage Type: " + getString(Settings.currentRumbleType));
-                        spriteBatch.DrawString(appFont, "Massage Type: " + getString(Settings.currentRumbleType), new Vector2(1280 / 2 - typeMeasure.X / 2, 500 - typeMeasure.Y / 2), aUpdateColorTextBlack);
+                        spriteBatch.DrawString(appFont, "Massage Type: " + getString(Settings.currentRumbleType), new Vector2(WindowX.x / 2 - typeMeasure.X / 2, 500 - typeMeasure.Y / 2), aUpdateColorTextBlack);
                         break;
                     case loungeStatus.mainMenu:
                         Color updateColorText = new Color(255, 255, 255, (int)MathHelper.Clamp(mainMenuAlpha, 0, 255));
@@ -435,22 +435,22 @@ namespace _360MegaAppPackHD
                                 // Height / 4 moves the highlight to the centre of the upper half
                                 // of the two-option panel. The plus sign below moves it to the
                                 // lower half.
-                                selector.Position = new Vector2(1280 / 2, 720 / 2 - GameContent.textures["twooptions"].Height / 4);
+                                selector.Position = new Vector2(WindowX.x / 2, WindowX.y / 2 - GameContent.textures["twooptions"].Height / 4);
                                 break;
                             case loungeStatus.manual:
                                 updateColorTextBlack = new Color(0, 0, 0, (int)MathHelper.Clamp(mainMenuAlpha, 0, 255));
-                                selector.Position = new Vector2(1280 / 2, 720 / 2 + GameContent.textures["twooptions"].Height / 4);
+                                selector.Position = new Vector2(WindowX.x / 2, WindowX.y / 2 + GameContent.textures["twooptions"].Height / 4);
                                 break;
                         }
                         optionSelector.Color = new Color(255, 255, 255, (int)MathHelper.Clamp(mainMenuAlpha, 0, 255));
                         optionSelector.Draw(spriteBatch);
                         selector.Color = new Color(255, 255, 255, (int)MathHelper.Clamp(mainMenuAlpha, 0, 255));
                         selector.Draw(spriteBatch);
-                        spriteBatch.DrawString(appFont, "Preset Massage", new Vector2(1280 / 2 - presetMeasure.X / 2, 720 / 2 - presetMeasure.Y / 2 - GameContent.textures["twooptions"].Height / 4), updateColorText);
+                        spriteBatch.DrawString(appFont, "Preset Massage", new Vector2(WindowX.x / 2 - presetMeasure.X / 2, WindowX.y / 2 - presetMeasure.Y / 2 - GameContent.textures["twooptions"].Height / 4), updateColorText);
                         if (!Guide.IsTrialMode)
-                            spriteBatch.DrawString(appFont, "Full Control", new Vector2(1280 / 2 - fullControlMeasure.X / 2, 720 / 2 - fullControlMeasure.Y / 2 + GameContent.textures["twooptions"].Height / 4), updateColorTextBlack);
+                            spriteBatch.DrawString(appFont, "Full Control", new Vector2(WindowX.x / 2 - fullControlMeasure.X / 2, WindowX.y / 2 - fullControlMeasure.Y / 2 + GameContent.textures["twooptions"].Height / 4), updateColorTextBlack);
                         else
-                            spriteBatch.DrawString(appFont, "Full Control (Purchase to Unlock)", new Vector2(1280 / 2 - fullControlLockedMeasure.X / 2, 720 / 2 - fullControlLockedMeasure.Y / 2 + GameContent.textures["twooptions"].Height / 4), updateColorTextBlack);
+                            spriteBatch.DrawString(appFont, "Full Control (Purchase to Unlock)", new Vector2(WindowX.x / 2 - fullControlLockedMeasure.X / 2, WindowX.y / 2 - fullControlLockedMeasure.Y / 2 + GameContent.textures["twooptions"].Height / 4), updateColorTextBlack);
                         break;
                     case loungeStatus.manual:
                         Color aUpdateColor = new Color(255, 255, 255, (int)MathHelper.Clamp(manualAlpha, 0, 255));
@@ -464,9 +464,9 @@ namespace _360MegaAppPackHD
                         manualDark.Color = rColor;
                         manualDark.Draw(spriteBatch);
                         Vector2 text1Measure = appFont.MeasureString("Set who controls each controller's rumble.");
-                        spriteBatch.DrawString(appFont, "Set who controls each controller's rumble.", new Vector2(1280 / 2 - text1Measure.X / 2, 175 - text1Measure.Y / 2), aUpdateColor);
+                        spriteBatch.DrawString(appFont, "Set who controls each controller's rumble.", new Vector2(WindowX.x / 2 - text1Measure.X / 2, 175 - text1Measure.Y / 2), aUpdateColor);
                         Vector2 text2Measure = appFont.MeasureString("Use the L and R triggers to vibrate each side of the controller.");
-                        spriteBatch.DrawString(appFont, "Use the L and R triggers to vibrate each side of the controller.", new Vector2(1280 / 2 - text2Measure.X / 2, 225 - text2Measure.Y / 2), aUpdateColor);
+                        spriteBatch.DrawString(appFont, "Use the L and R triggers to vibrate each side of the controller.", new Vector2(WindowX.x / 2 - text2Measure.X / 2, 225 - text2Measure.Y / 2), aUpdateColor);
                         // The column X positions 340, 540, 740 and 940 match the buttons X, A, Y
                         // and B that target controllers 1 to 4 in updateFullControlMenu.
                         spriteBatch.Draw(GameContent.textures["x"], new Vector2(340 - GameContent.textures["x"].Width / 2, 250), aUpdateColor);
@@ -519,22 +519,22 @@ namespace _360MegaAppPackHD
                         {
                             case loungeStatus.auto:
                                 updateColorText = new Color(0, 0, 0, (int)MathHelper.Clamp(alphaValue, 0, 255));
-                                selector.Position = new Vector2(1280 / 2, 720 / 2 - GameContent.textures["twooptions"].Height / 4);
+                                selector.Position = new Vector2(WindowX.x / 2, WindowX.y / 2 - GameContent.textures["twooptions"].Height / 4);
                                 break;
                             case loungeStatus.manual:
                                 updateColorTextBlack = new Color(0, 0, 0, (int)MathHelper.Clamp(alphaValue, 0, 255));
-                                selector.Position = new Vector2(1280 / 2, 720 / 2 + GameContent.textures["twooptions"].Height / 4);
+                                selector.Position = new Vector2(WindowX.x / 2, WindowX.y / 2 + GameContent.textures["twooptions"].Height / 4);
                                 break;
                         }
                         optionSelector.Color = new Color(255, 255, 255, (int)MathHelper.Clamp(alphaValue, 0, 255));
                         optionSelector.Draw(spriteBatch);
                         selector.Color = new Color(255, 255, 255, (int)MathHelper.Clamp(alphaValue, 0, 255));
                         selector.Draw(spriteBatch);
-                        spriteBatch.DrawString(appFont, "Preset Massage", new Vector2(1280 / 2 - presetMeasure.X / 2, 720 / 2 - presetMeasure.Y / 2 - GameContent.textures["twooptions"].Height / 4), updateColorText);
+                        spriteBatch.DrawString(appFont, "Preset Massage", new Vector2(WindowX.x / 2 - presetMeasure.X / 2, WindowX.y / 2 - presetMeasure.Y / 2 - GameContent.textures["twooptions"].Height / 4), updateColorText);
                         if (!Guide.IsTrialMode)
-                            spriteBatch.DrawString(appFont, "Full Control", new Vector2(1280 / 2 - fullControlMeasure.X / 2, 720 / 2 - fullControlMeasure.Y / 2 + GameContent.textures["twooptions"].Height / 4), updateColorTextBlack);
+                            spriteBatch.DrawString(appFont, "Full Control", new Vector2(WindowX.x / 2 - fullControlMeasure.X / 2, WindowX.y / 2 - fullControlMeasure.Y / 2 + GameContent.textures["twooptions"].Height / 4), updateColorTextBlack);
                         else
-                            spriteBatch.DrawString(appFont, "Full Control (Purchase to Unlock)", new Vector2(1280 / 2 - fullControlLockedMeasure.X / 2, 720 / 2 - fullControlLockedMeasure.Y / 2 + GameContent.textures["twooptions"].Height / 4), updateColorTextBlack);
+                            spriteBatch.DrawString(appFont, "Full Control (Purchase to Unlock)", new Vector2(WindowX.x / 2 - fullControlLockedMeasure.X / 2, WindowX.y / 2 - fullControlLockedMeasure.Y / 2 + GameContent.textures["twooptions"].Height / 4), updateColorTextBlack);
                     }
                     else
                     {
@@ -544,22 +544,22 @@ namespace _360MegaAppPackHD
                         {
                             case loungeStatus.auto:
                                 updateColorText = new Color(0, 0, 0, (int)MathHelper.Clamp(mainMenuAlpha, 0, 255));
-                                selector.Position = new Vector2(1280 / 2, 720 / 2 - GameContent.textures["twooptions"].Height / 4);
+                                selector.Position = new Vector2(WindowX.x / 2, WindowX.y / 2 - GameContent.textures["twooptions"].Height / 4);
                                 break;
                             case loungeStatus.manual:
                                 updateColorTextBlack = new Color(0, 0, 0, (int)MathHelper.Clamp(mainMenuAlpha, 0, 255));
-                                selector.Position = new Vector2(1280 / 2, 720 / 2 + GameContent.textures["twooptions"].Height / 4);
+                                selector.Position = new Vector2(WindowX.x / 2, WindowX.y / 2 + GameContent.textures["twooptions"].Height / 4);
                                 break;
                         }
                         optionSelector.Color = new Color(255, 255, 255, (int)MathHelper.Clamp(mainMenuAlpha, 0, 255));
                         optionSelector.Draw(spriteBatch);
                         selector.Color = new Color(255, 255, 255, (int)MathHelper.Clamp(mainMenuAlpha, 0, 255));
                         selector.Draw(spriteBatch);
-                        spriteBatch.DrawString(appFont, "Preset Massage", new Vector2(1280 / 2 - presetMeasure.X / 2, 720 / 2 - presetMeasure.Y / 2 - GameContent.textures["twooptions"].Height / 4), updateColorText);
+                        spriteBatch.DrawString(appFont, "Preset Massage", new Vector2(WindowX.x / 2 - presetMeasure.X / 2, WindowX.y / 2 - presetMeasure.Y / 2 - GameContent.textures["twooptions"].Height / 4), updateColorText);
                         if (!Guide.IsTrialMode)
-                            spriteBatch.DrawString(appFont, "Full Control", new Vector2(1280 / 2 - fullControlMeasure.X / 2, 720 / 2 - fullControlMeasure.Y / 2 + GameContent.textures["twooptions"].Height / 4), updateColorTextBlack);
+                            spriteBatch.DrawString(appFont, "Full Control", new Vector2(WindowX.x / 2 - fullControlMeasure.X / 2, WindowX.y / 2 - fullControlMeasure.Y / 2 + GameContent.textures["twooptions"].Height / 4), updateColorTextBlack);
                         else
-                            spriteBatch.DrawString(appFont, "Full Control (Purchase to Unlock)", new Vector2(1280 / 2 - fullControlLockedMeasure.X / 2, 720 / 2 - fullControlLockedMeasure.Y / 2 + GameContent.textures["twooptions"].Height / 4), updateColorTextBlack);
+                            spriteBatch.DrawString(appFont, "Full Control (Purchase to Unlock)", new Vector2(WindowX.x / 2 - fullControlLockedMeasure.X / 2, WindowX.y / 2 - fullControlLockedMeasure.Y / 2 + GameContent.textures["twooptions"].Height / 4), updateColorTextBlack);
                     }
                     break;
                 case loungeStatus.auto:
@@ -568,7 +568,7 @@ namespace _360MegaAppPackHD
                     presetLabel.Color = updateColorSpriteBlack;
                     presetLabel.Draw(spriteBatch);
                     Vector2 typeMeasure = appFont.MeasureString("Massage Type: "+getString(Settings.currentRumbleType));
-                    spriteBatch.DrawString(appFont, "Massage Type: " + getString(Settings.currentRumbleType), new Vector2(1280 / 2 - typeMeasure.X / 2, 500 - typeMeasure.Y / 2), updateColorTextBlack2);
+                    spriteBatch.DrawString(appFont, "Massage Type: " + getString(Settings.currentRumbleType), new Vector2(WindowX.x / 2 - typeMeasure.X / 2, 500 - typeMeasure.Y / 2), updateColorTextBlack2);
                     break;
                 case loungeStatus.manual:
                     Color aUpdateColor = new Color(255, 255, 255, (int)MathHelper.Clamp(manualAlpha, 0, 255));
@@ -579,9 +579,9 @@ namespace _360MegaAppPackHD
                     manualDark.Color = rColor;
                     manualDark.Draw(spriteBatch);
                     Vector2 text1Measure = appFont.MeasureString("Set who controls each controller's rumble.");
-                    spriteBatch.DrawString(appFont, "Set who controls each controller's rumble.", new Vector2(1280 / 2 - text1Measure.X / 2, 175 - text1Measure.Y / 2), aUpdateColor);
+                    spriteBatch.DrawString(appFont, "Set who controls each controller's rumble.", new Vector2(WindowX.x / 2 - text1Measure.X / 2, 175 - text1Measure.Y / 2), aUpdateColor);
                     Vector2 text2Measure = appFont.MeasureString("Use the L and R triggers to vibrate each side of the controller.");
-                    spriteBatch.DrawString(appFont, "Use the L and R triggers to vibrate each side of the controller.", new Vector2(1280 / 2 - text2Measure.X / 2, 225 - text2Measure.Y / 2), aUpdateColor);
+                    spriteBatch.DrawString(appFont, "Use the L and R triggers to vibrate each side of the controller.", new Vector2(WindowX.x / 2 - text2Measure.X / 2, 225 - text2Measure.Y / 2), aUpdateColor);
                     spriteBatch.Draw(GameContent.textures["x"], new Vector2(340 - GameContent.textures["x"].Width / 2, 250), aUpdateColor);
                     spriteBatch.Draw(GameContent.textures["a"], new Vector2(540 - GameContent.textures["a"].Width / 2, 250), aUpdateColor);
                     spriteBatch.Draw(GameContent.textures["y"], new Vector2(740 - GameContent.textures["y"].Width / 2, 250), aUpdateColor);
@@ -914,7 +914,7 @@ namespace _360MegaAppPackHD
         {
             // Darkens the screen at a fixed alpha of 170 behind the full-control text.
             Color rColor = new Color(0, 0, 0, (int)MathHelper.Clamp(170, 0, 255));
-            spriteBatch.Draw(GameContent.textures["pixel"], new Rectangle(0, 0, 1280, 720), rColor);
+            spriteBatch.Draw(GameContent.textures["pixel"], new Rectangle(0, 0, WindowX.x, WindowX.y), rColor);
             // Acts on the press edge only. Pressing again removes the pad, and a pad is added only
             // when the target has no source yet.
             if (GameInfo.p1CurrentInput.x && !GameInfo.p1PreviousInput.x)

@@ -25,7 +25,7 @@ namespace _360MegaAppPackHD
             // scale and row.
             Random decider = new Random();
             scale = (float)decider.NextDouble();
-            int yDestinationPosition = decider.Next(0, 720);
+            int yDestinationPosition = decider.Next(0, WindowX.y);
             representingSprite = new DestinationSprite(GameContent.textures["star"], new Vector2(1320, yDestinationPosition), new Vector2(GameContent.textures["star"].Width / 2,GameContent.textures["star"].Height/2), new Vector2(-40, yDestinationPosition));
             complete = false;
             representingSprite.Scale = scale;

@@ -39,8 +39,8 @@ namespace _360MegaAppPackHD
 
         public TitleScreen(SpriteBatch spriteBatchGiven)
         {
-            background = new Sprite(GameContent.textures["pixel"], new Rectangle(0, 0, 1280, 720), new Color(254, 255, 149));
-            whiteCover = new Sprite(GameContent.textures["pixel"], new Rectangle(0, 0, 1280, 720), Color.White);
+            background = new Sprite(GameContent.textures["pixel"], new Rectangle(0, 0, WindowX.x, WindowX.y), new Color(254, 255, 149));
+            whiteCover = new Sprite(GameContent.textures["pixel"], new Rectangle(0, 0, WindowX.x, WindowX.y), Color.White);
             currentStatus = status.fadingIn;
             spriteBatch = spriteBatchGiven;
             titleComplete = false;
@@ -96,9 +96,9 @@ namespace _360MegaAppPackHD
             
             // Banner centres are kept on screen.
             if (horizPosition.Y <= 0) horizPosition.Y = 0;
-            if (horizPosition.Y >= 720) horizPosition.Y = 720;
+            if (horizPosition.Y >= WindowX.y) horizPosition.Y = WindowX.y;
             if (vertPosition.X <= 0) vertPosition.X = 0;
-            if (vertPosition.X >= 1280) vertPosition.X = 1280;
+            if (vertPosition.X >= WindowX.x) vertPosition.X = WindowX.x;
 
         }
 

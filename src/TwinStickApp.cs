@@ -56,7 +56,7 @@ namespace _360MegaAppPackHD
 
             // As in Pong, a white rectangle 5 px larger than the arena on each side, under a black
             // one covering the arena, leaves a 5 px frame.
-            blackBackground = new Sprite(GameContent.textures["pixel"], new Rectangle(0, 0, 1280, 720), Color.Black);
+            blackBackground = new Sprite(GameContent.textures["pixel"], new Rectangle(0, 0, WindowX.x, WindowX.y), Color.Black);
             outerBoundary = new Sprite(GameContent.textures["pixel"], new Rectangle(leftBoundary - 5, topBoundary - 5, rightBoundary - leftBoundary + 10, bottomBoundary - topBoundary + 10), Color.White);
             innerBoundary = new Sprite(GameContent.textures["pixel"], new Rectangle(leftBoundary, topBoundary, rightBoundary - leftBoundary, bottomBoundary - topBoundary), Color.Black);
 

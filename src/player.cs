@@ -202,12 +202,12 @@ namespace _360MegaAppPackHD
             // The 80-pixel player is kept 51 pixels from every screen edge.
             if (x < 51)
                 x = 51;
-            if (x > 1280 - 51 - 80)
-                x = 1280 - 51 - 80;
+            if (x > WindowX.x - 51 - 80)
+                x = WindowX.x - 51 - 80;
             if (y < 51)
                 y = 51;
-            if (y > 720 - 51 - 80)
-                y = 720 - 51 - 80;
+            if (y > WindowX.y - 51 - 80)
+                y = WindowX.y - 51 - 80;
 
 
             // Each player banks only in their own corner, and the 80-pixel body must be fully past

@@ -35,7 +35,7 @@ namespace _360MegaAppPackHD._GravityApp
         public bool inView()
         {
             // Only the horizontal range is checked.
-            if (position.X + size >= 0 && position.X <= 1280)
+            if (position.X + size >= 0 && position.X <= WindowX.x)
                 return true;
 
             return false;

@@ -92,10 +92,10 @@ namespace _360MegaAppPackHD._GravityApp
             // the mats drawn later cover the 70 px bands outside it.
             groundTemp = new Sprite(GameContent.textures["pixel"],
                 new Rectangle(0, bottomBoundary-30,
-                1280, WindowX.y - (bottomBoundary-30)));
+                WindowX.x, WindowX.y - (bottomBoundary-30)));
             ceilingTemp = new Sprite(GameContent.textures["pixel"],
                 new Rectangle(0, 0,
-                1280, topBoundary+30));
+                WindowX.x, topBoundary+30));
 
             groundCover = new Sprite(GameContent.textures["gravFloorCover"],
                 new Vector2(0, bottomBoundary-30));
@@ -104,17 +104,17 @@ namespace _360MegaAppPackHD._GravityApp
 
             groundMat = new Sprite(GameContent.textures["pixel"],
                 new Rectangle(0, bottomBoundary,
-                1280, 70));
+                WindowX.x, 70));
             ceilingMat = new Sprite(GameContent.textures["pixel"],
                 new Rectangle(0, 0,
-                1280, 70));
+                WindowX.x, topBoundary));
 
             blocks = new List<GravityBlock>();
             speed = 0;
 
             parallax = new GravityParallaxControl();
 
-            lowerReflection = new Sprite(GameContent.textures["reflection"], new Vector2(0,650));
+            lowerReflection = new Sprite(GameContent.textures["reflection"], new Vector2(0,bottomBoundary));
             upperReflection = new Sprite(GameContent.textures["reflection"], new Vector2(0,0));
             // The same reflection texture is flipped for the ceiling.
             upperReflection.Effects = SpriteEffects.FlipVertically;

@@ -125,9 +125,9 @@ namespace _360MegaAppPackHD._GravityApp
 
         public GravityLevelEditor()
         {
-            background = new Sprite(GameContent.textures["pixel"], new Rectangle(0, 0, 1280, 720), Color.Black);
-            leftCover = new Sprite(GameContent.textures["pixel"], new Rectangle(0, 0, 205, 720), Color.WhiteSmoke);
-            rightCover = new Sprite(GameContent.textures["pixel"], new Rectangle(1075, 0, 205, 720), Color.WhiteSmoke);
+            background = new Sprite(GameContent.textures["pixel"], new Rectangle(0, 0, WindowX.x, WindowX.y), Color.Black);
+            leftCover = new Sprite(GameContent.textures["pixel"], new Rectangle(0, 0, 205, WindowX.y), Color.WhiteSmoke);
+            rightCover = new Sprite(GameContent.textures["pixel"], new Rectangle(1075, 0, 205, WindowX.y), Color.WhiteSmoke);
 
             startPoint = 205;
             namingComplete = true;
@@ -413,19 +413,19 @@ namespace _360MegaAppPackHD._GravityApp
             switch (loadSelectionIndex)
             {
                 case 1:
-                    selector = new Sprite(GameContent.textures["longOptionselector"], new Vector2(640,260), new Vector2(GameContent.textures["longOptionselector"].Width / 2, GameContent.textures["longOptionselector"].Height / 2));
+                    selector = new Sprite(GameContent.textures["longOptionselector"], lPosition1, new Vector2(GameContent.textures["longOptionselector"].Width / 2, GameContent.textures["longOptionselector"].Height / 2));
                     tColor = Color.Black;
                     mColor = Color.White;
                     bColor = Color.White;
                     break;
                 case 2:
-                    selector = new Sprite(GameContent.textures["longOptionselector"], new Vector2(640, 360), new Vector2(GameContent.textures["longOptionselector"].Width / 2, GameContent.textures["longOptionselector"].Height / 2));
+                    selector = new Sprite(GameContent.textures["longOptionselector"], lPosition2, new Vector2(GameContent.textures["longOptionselector"].Width / 2, GameContent.textures["longOptionselector"].Height / 2));
                     tColor = Color.White;
                     mColor = Color.Black;
                     bColor = Color.White;
                     break;
                 case 3:
-                    selector = new Sprite(GameContent.textures["longOptionselector"], new Vector2(640, 460), new Vector2(GameContent.textures["longOptionselector"].Width / 2, GameContent.textures["longOptionselector"].Height / 2));
+                    selector = new Sprite(GameContent.textures["longOptionselector"], lPosition3, new Vector2(GameContent.textures["longOptionselector"].Width / 2, GameContent.textures["longOptionselector"].Height / 2));
                     tColor = Color.White;
                     mColor = Color.White;
                     bColor = Color.Black;
@@ -883,7 +883,7 @@ namespace _360MegaAppPackHD._GravityApp
             // next save asks for one. Speed and block type are kept.
             if (GameInfo.mainPlayerCurrentInput.back && !GameInfo.mainPlayerPreviousInput.back) //reBUTTON, geddit? (cmon guys
             {
-                background = new Sprite(GameContent.textures["pixel"], new Rectangle(0, 0, 1280, 720), Color.Black); //wipe out stuff
+                background = new Sprite(GameContent.textures["pixel"], new Rectangle(0, 0, WindowX.x, WindowX.y), Color.Black); //wipe out stuff
                 columnsMoved = 0;
                 row = 1;
                 column = 1;

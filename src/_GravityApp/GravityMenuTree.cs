@@ -336,7 +336,7 @@ namespace _360MegaAppPackHD._GravityApp
             switch (selectionIndex)
             {
                 case 1:
-                    selector = new Sprite(GameContent.textures["longOptionselector"], new Vector2(640, 260),
+                    selector = new Sprite(GameContent.textures["longOptionselector"], lPosition1,
                                             new Vector2((GameContent.textures["longOptionselector"].Width / 2), (GameContent.textures["longOptionselector"].Height / 2)));
                     tColor = Color.Black;
                     mColor = Color.White;
@@ -344,7 +344,7 @@ namespace _360MegaAppPackHD._GravityApp
                     break;
 
                 case 2:
-                    selector = new Sprite(GameContent.textures["longOptionselector"], new Vector2(640, 360),
+                    selector = new Sprite(GameContent.textures["longOptionselector"], lPosition2,
                                             new Vector2((GameContent.textures["longOptionselector"].Width / 2), (GameContent.textures["longOptionselector"].Height / 2)));
                     tColor = Color.White;
                     mColor = Color.Black;
@@ -352,7 +352,7 @@ namespace _360MegaAppPackHD._GravityApp
                     break;
 
                 case 3:
-                    selector = new Sprite(GameContent.textures["longOptionselector"], new Vector2(640, 460),
+                    selector = new Sprite(GameContent.textures["longOptionselector"], lPosition3,
                                             new Vector2((GameContent.textures["longOptionselector"].Width / 2), (GameContent.textures["longOptionselector"].Height / 2)));
                     tColor = Color.White;
                     mColor = Color.White;
@@ -437,7 +437,7 @@ namespace _360MegaAppPackHD._GravityApp
             switch (customSelectionIndex)
             {
                 case 1:
-                    selector = new Sprite(GameContent.textures["longOptionselector"], new Vector2(640, 260),
+                    selector = new Sprite(GameContent.textures["longOptionselector"], lPosition1,
                                             new Vector2((GameContent.textures["longOptionselector"].Width / 2), (GameContent.textures["longOptionselector"].Height / 2)));
                     tColor = Color.Black;
                     mColor = Color.White;
@@ -445,7 +445,7 @@ namespace _360MegaAppPackHD._GravityApp
                     break;
 
                 case 2:
-                    selector = new Sprite(GameContent.textures["longOptionselector"], new Vector2(640, 360),
+                    selector = new Sprite(GameContent.textures["longOptionselector"], lPosition2,
                                             new Vector2((GameContent.textures["longOptionselector"].Width / 2), (GameContent.textures["longOptionselector"].Height / 2)));
                     tColor = Color.White;
                     mColor = Color.Black;
@@ -453,7 +453,7 @@ namespace _360MegaAppPackHD._GravityApp
                     break;
 
                 case 3:
-                    selector = new Sprite(GameContent.textures["longOptionselector"], new Vector2(640, 460),
+                    selector = new Sprite(GameContent.textures["longOptionselector"], lPosition3,
                                             new Vector2((GameContent.textures["longOptionselector"].Width / 2), (GameContent.textures["longOptionselector"].Height / 2)));
                     tColor = Color.White;
                     mColor = Color.White;

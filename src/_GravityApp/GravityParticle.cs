@@ -83,11 +83,11 @@ namespace _360MegaAppPackHD._GravityApp
         /// </summary>
         public void drawReflection(SpriteBatch spriteBatch)
         {
-            if (position.X <= 1280 && position.X + particleSize >= 0)
+            if (position.X <= WindowX.x && position.X + particleSize >= 0)
             {
                 // A particle is close enough when it is within the gap between bottomBoundary and
                 // the 720-pixel screen bottom, so its reflection fits in that strip.
-                if (position.Y + particleSize >= GravityEnvironment.bottomBoundary - (720 - GravityEnvironment.bottomBoundary))
+                if (position.Y + particleSize >= GravityEnvironment.bottomBoundary - (WindowX.y - GravityEnvironment.bottomBoundary))
                 {
                     int rectangleHeight = particleSize;
                     float yDrawDifference = GravityEnvironment.bottomBoundary - position.Y;
