@@ -228,8 +228,8 @@ namespace _360MegaAppPackHD
             else
             {
                 //Check to see if volume need to be restored because of 8bit
-                if (MediaPlayer.Volume != 1f && !Settings.isMuted)
-                    MediaPlayer.Volume = 1f;
+                if (MediaPlayer.Volume != defaultVolume && !Settings.isMuted)
+                    MediaPlayer.Volume = defaultVolume;
 
                 //Check to see if to play other songs
                 if (previousCustom != Settings.customSoundtrack)
