@@ -395,7 +395,7 @@ namespace _360MegaAppPackHD
             switch (currentStatus)
             {
                 case buttonMashStatus.intro:
-                    logo.Color = new Color(255, 255, 255, (int)MathHelper.Clamp(logoAlphaValue, 0, 255));
+                    logo.Color = new Color(255, 255, 255, MathHelper.Clamp(logoAlphaValue, 0, 255));
                     logo.Draw(spriteBatch);
                     break;
                 case buttonMashStatus.mainMenu:

@@ -104,9 +104,9 @@ namespace _360MegaAppPackHD
                 float rotationMinutes = (float)totalRotationMinutes;
                 minuteHand.Rotation = rotationMinutes;
                 //update the colors of the analog clock sprites
-                frame.Color = new Color(255, 255, 255, (int)MathHelper.Clamp(alphaValue, 0, 255));
-                hourHand.Color = new Color(255, 255, 255, (int)MathHelper.Clamp(alphaValue, 0, 255));
-                minuteHand.Color = new Color(255, 255, 255, (int)MathHelper.Clamp(alphaValue, 0, 255));
+                frame.Color = new Color(255, 255, 255, MathHelper.Clamp(alphaValue, 0, 255));
+                hourHand.Color = new Color(255, 255, 255, MathHelper.Clamp(alphaValue, 0, 255));
+                minuteHand.Color = new Color(255, 255, 255, MathHelper.Clamp(alphaValue, 0, 255));
                 //draw the analog clock sprites
                 frame.Draw(spriteBatch);
                 // The hands are drawn after the frame so they appear on top of it.

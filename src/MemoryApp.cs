@@ -657,7 +657,7 @@ namespace _360MegaAppPackHD
 
             // The dark overlay scales the fade alpha to at most 150. For example, alphaValue 255
             // gives 150 and 128 gives 75.
-            int alpha1 = (int)(((double)(alphaValue / 255.0)) * 150.0);
+            int alpha1 = (int)((alphaValue / 255.0) * 150.0);
             Color darkColor = new Color(0, 0, 0, (int)MathHelper.Clamp(alpha1, 0f, 255f));
 
 

@@ -426,7 +426,7 @@ namespace _360MegaAppPackHD
         {
             // The alpha is clamped to 0..255 before the byte cast so out-of-range transition
             // values cannot wrap around.
-            selector.Color = new Color(0, 0, 0, (int) MathHelper.Clamp(alphaValue, 0, 255));
+            selector.Color = new Color(0, 0, 0, MathHelper.Clamp(alphaValue, 0, 255));
             selector.Draw(spriteBatch);
 
             if (canDisplay)
@@ -436,7 +436,7 @@ namespace _360MegaAppPackHD
                 try
                 {
                     Vector2 songTitleSize = menuFont.MeasureString("Current Song: " + MusicControl.title);
-                    spriteBatch.DrawString(menuFont, "Current Song: " + MusicControl.title, new Vector2(640 - songTitleSize.X / 2, 550 - songTitleSize.Y / 2), new Color(0, 0, 0, (int)MathHelper.Clamp(alphaValue, 0, 255)));
+                    spriteBatch.DrawString(menuFont, "Current Song: " + MusicControl.title, new Vector2(640 - songTitleSize.X / 2, 550 - songTitleSize.Y / 2), new Color(0, 0, 0, MathHelper.Clamp(alphaValue, 0, 255)));
                 }
                 catch (ArgumentException) //Title can't be drawn, notify user
                 {
@@ -444,7 +444,7 @@ namespace _360MegaAppPackHD
                     // frame.
                     canDisplay = false;
                     Vector2 songTitleSize = menuFont.MeasureString("Current song title contains unsupported characters.");
-                    spriteBatch.DrawString(menuFont, "Current song title contains unsupported characters.", new Vector2(640 - songTitleSize.X / 2, 550 - songTitleSize.Y / 2), new Color(0, 0, 0, (int)MathHelper.Clamp(alphaValue, 0, 255)));
+                    spriteBatch.DrawString(menuFont, "Current song title contains unsupported characters.", new Vector2(640 - songTitleSize.X / 2, 550 - songTitleSize.Y / 2), new Color(0, 0, 0, MathHelper.Clamp(alphaValue, 0, 255)));
                 }
             }
             else
@@ -460,13 +460,13 @@ namespace _360MegaAppPackHD
                     canDisplay = true;
                 }
                 Vector2 songTitleSize = menuFont.MeasureString("Current song title contains unsupported characters.");
-                spriteBatch.DrawString(menuFont, "Current song title contains unsupported characters.", new Vector2(640 - songTitleSize.X / 2, 550 - songTitleSize.Y / 2), new Color(0, 0, 0, (int)MathHelper.Clamp(alphaValue, 0, 255)));
+                spriteBatch.DrawString(menuFont, "Current song title contains unsupported characters.", new Vector2(640 - songTitleSize.X / 2, 550 - songTitleSize.Y / 2), new Color(0, 0, 0, MathHelper.Clamp(alphaValue, 0, 255)));
             }
             if (thisType != type.buttonmash || (thisType == type.buttonmash && Settings.customSoundtrack))
             {
-                back.Color = new Color(255, 255, 255, (int)MathHelper.Clamp(alphaValue, 0, 255));
-                lBumper.Color = new Color(255, 255, 255, (int)MathHelper.Clamp(alphaValue, 0, 255));
-                rBumper.Color = new Color(255, 255, 255, (int)MathHelper.Clamp(alphaValue, 0, 255));
+                back.Color = new Color(255, 255, 255, MathHelper.Clamp(alphaValue, 0, 255));
+                lBumper.Color = new Color(255, 255, 255, MathHelper.Clamp(alphaValue, 0, 255));
+                rBumper.Color = new Color(255, 255, 255, MathHelper.Clamp(alphaValue, 0, 255));
                 //Draw MP3 player controls
                 if (MediaPlayer.GameHasControl)
                     lBumper.Draw(spriteBatch);
@@ -480,21 +480,21 @@ namespace _360MegaAppPackHD
                     string text = "Unmute";
                     Vector2 muteTextSize = menuFont.MeasureString(text);
                     if (MediaPlayer.GameHasControl)
-                        spriteBatch.DrawString(menuFont, text, new Vector2(650, 160 - muteTextSize.Y / 2), new Color(0, 0, 0, (int)MathHelper.Clamp(alphaValue, 0, 255)));
+                        spriteBatch.DrawString(menuFont, text, new Vector2(650, 160 - muteTextSize.Y / 2), new Color(0, 0, 0, MathHelper.Clamp(alphaValue, 0, 255)));
                 }
                 else
                 {
                     string text = "Mute";
                     Vector2 muteTextSize = menuFont.MeasureString(text);
                     if (MediaPlayer.GameHasControl)
-                        spriteBatch.DrawString(menuFont, text, new Vector2(650, 160 - muteTextSize.Y / 2), new Color(0, 0, 0, (int)MathHelper.Clamp(alphaValue, 0, 255)));
+                        spriteBatch.DrawString(menuFont, text, new Vector2(650, 160 - muteTextSize.Y / 2), new Color(0, 0, 0, MathHelper.Clamp(alphaValue, 0, 255)));
                 }
                 Vector2 lBumperText = menuFont.MeasureString("Previous Song");
                 Vector2 rBumperText = menuFont.MeasureString("Next Song");
                 if (MediaPlayer.GameHasControl)
-                    spriteBatch.DrawString(menuFont, "Previous Song", new Vector2(250 - lBumperText.X / 2, 220 - lBumperText.Y / 2), new Color(0, 0, 0, (int)MathHelper.Clamp(alphaValue, 0, 255)));
+                    spriteBatch.DrawString(menuFont, "Previous Song", new Vector2(250 - lBumperText.X / 2, 220 - lBumperText.Y / 2), new Color(0, 0, 0, MathHelper.Clamp(alphaValue, 0, 255)));
                 if (MediaPlayer.GameHasControl)
-                    spriteBatch.DrawString(menuFont, "Next Song", new Vector2(1030 - rBumperText.X / 2, 220 - rBumperText.Y / 2), new Color(0, 0, 0, (int)MathHelper.Clamp(alphaValue, 0, 255)));
+                    spriteBatch.DrawString(menuFont, "Next Song", new Vector2(1030 - rBumperText.X / 2, 220 - rBumperText.Y / 2), new Color(0, 0, 0, MathHelper.Clamp(alphaValue, 0, 255)));
             }
 
             foreach (MenuOption aOption in menuOptions)

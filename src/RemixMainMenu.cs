@@ -72,7 +72,7 @@ namespace _360MegaAppPackHD
             arrowsVisible = true;
             
             menuFader = new Sprite(GameContent.textures["pixel"], new Rectangle(0, 0, WindowX.x, WindowX.y));
-            menuFader.Color = new Color(255, 255, 255, (int)MathHelper.Clamp(alphaValue, 0, 255));
+            menuFader.Color = new Color(255, 255, 255, MathHelper.Clamp(alphaValue, 0, 255));
             menuFaderAlphaValue = 0;
             menuFaderStatus = status.fadeComplete;
             menuFadeTimer = 30;
@@ -280,7 +280,7 @@ namespace _360MegaAppPackHD
                             // This reads alphaValue, which is 0 in this branch, so the fader
                             // starts transparent; the draw pass recomputes it from
                             // menuFaderAlphaValue anyway.
-                            menuFader.Color = new Color(255, 255, 255, (int)MathHelper.Clamp(alphaValue, 0, 255));
+                            menuFader.Color = new Color(255, 255, 255, MathHelper.Clamp(alphaValue, 0, 255));
                             menuFaderStatus = status.fadingIn;
                         }
                     }
@@ -464,7 +464,7 @@ namespace _360MegaAppPackHD
 
             if (inMenu)
             {
-                menuFader.Color = new Color(255, 255, 255, (int)MathHelper.Clamp(menuFaderAlphaValue, 0, 255));
+                menuFader.Color = new Color(255, 255, 255, MathHelper.Clamp(menuFaderAlphaValue, 0, 255));
                 menuFader.Draw(spriteBatch);
                 // Menu alpha is rescaled from the 0..240 fader range, so content reaches 255 at a
                 // fader value of 210 and goes above 255 (about 291) at 240. The clamping is left

@@ -403,7 +403,7 @@ namespace _360MegaAppPackHD
         }
         public void draw(SpriteBatch spriteBatch)
         {
-            background.Color = new Color(255, 255, 255, (int)MathHelper.Clamp(alphaValue, 0, 255));
+            background.Color = new Color(255, 255, 255, MathHelper.Clamp(alphaValue, 0, 255));
             background.Draw(spriteBatch);
             foreach (MiniSpiral s in miniSpirals)
             {
@@ -416,35 +416,35 @@ namespace _360MegaAppPackHD
                 switch(nextStatus)
                 {
                     case loungeStatus.auto:
-                        Color aUpdateColorTextBlack = new Color(255, 255, 255, (int)MathHelper.Clamp(presetAlpha, 0, 255));
-                        Color aUpdateColorSpriteBlack = new Color(0, 0, 0, (int)MathHelper.Clamp(presetAlpha, 0, 255));
+                        Color aUpdateColorTextBlack = new Color(255, 255, 255, MathHelper.Clamp(presetAlpha, 0, 255));
+                        Color aUpdateColorSpriteBlack = new Color(0, 0, 0, MathHelper.Clamp(presetAlpha, 0, 255));
                         presetLabel.Color = aUpdateColorSpriteBlack;
                         presetLabel.Draw(spriteBatch);
                         Vector2 typeMeasure = appFont.MeasureString("Massage Type: " + getString(Settings.currentRumbleType));
                         spriteBatch.DrawString(appFont, "Massage Type: " + getString(Settings.currentRumbleType), new Vector2(WindowX.x / 2 - typeMeasure.X / 2, 500 - typeMeasure.Y / 2), aUpdateColorTextBlack);
                         break;
                     case loungeStatus.mainMenu:
-                        Color updateColorText = new Color(255, 255, 255, (int)MathHelper.Clamp(mainMenuAlpha, 0, 255));
-                        Color updateColorTextBlack = new Color(255, 255, 255, (int)MathHelper.Clamp(mainMenuAlpha, 0, 255));
+                        Color updateColorText = new Color(255, 255, 255, MathHelper.Clamp(mainMenuAlpha, 0, 255));
+                        Color updateColorTextBlack = new Color(255, 255, 255, MathHelper.Clamp(mainMenuAlpha, 0, 255));
                         switch (selectedOption)
                         {
                             case loungeStatus.auto:
                                 // The selected option's text turns black over the white highlight,
                                 // while the other option stays white.
-                                updateColorText = new Color(0, 0, 0, (int)MathHelper.Clamp(mainMenuAlpha, 0, 255));
+                                updateColorText = new Color(0, 0, 0, MathHelper.Clamp(mainMenuAlpha, 0, 255));
                                 // Height / 4 moves the highlight to the centre of the upper half
                                 // of the two-option panel. The plus sign below moves it to the
                                 // lower half.
                                 selector.Position = new Vector2(WindowX.x / 2, WindowX.y / 2 - GameContent.textures["twooptions"].Height / 4);
                                 break;
                             case loungeStatus.manual:
-                                updateColorTextBlack = new Color(0, 0, 0, (int)MathHelper.Clamp(mainMenuAlpha, 0, 255));
+                                updateColorTextBlack = new Color(0, 0, 0, MathHelper.Clamp(mainMenuAlpha, 0, 255));
                                 selector.Position = new Vector2(WindowX.x / 2, WindowX.y / 2 + GameContent.textures["twooptions"].Height / 4);
                                 break;
                         }
-                        optionSelector.Color = new Color(255, 255, 255, (int)MathHelper.Clamp(mainMenuAlpha, 0, 255));
+                        optionSelector.Color = new Color(255, 255, 255, MathHelper.Clamp(mainMenuAlpha, 0, 255));
                         optionSelector.Draw(spriteBatch);
-                        selector.Color = new Color(255, 255, 255, (int)MathHelper.Clamp(mainMenuAlpha, 0, 255));
+                        selector.Color = new Color(255, 255, 255, MathHelper.Clamp(mainMenuAlpha, 0, 255));
                         selector.Draw(spriteBatch);
                         spriteBatch.DrawString(appFont, "Preset Massage", new Vector2(WindowX.x / 2 - presetMeasure.X / 2, WindowX.y / 2 - presetMeasure.Y / 2 - GameContent.textures["twooptions"].Height / 4), updateColorText);
                         if (!Guide.IsTrialMode)
@@ -453,14 +453,14 @@ namespace _360MegaAppPackHD
                             spriteBatch.DrawString(appFont, "Full Control (Purchase to Unlock)", new Vector2(WindowX.x / 2 - fullControlLockedMeasure.X / 2, WindowX.y / 2 - fullControlLockedMeasure.Y / 2 + GameContent.textures["twooptions"].Height / 4), updateColorTextBlack);
                         break;
                     case loungeStatus.manual:
-                        Color aUpdateColor = new Color(255, 255, 255, (int)MathHelper.Clamp(manualAlpha, 0, 255));
-                        Color aUpdateColor2 = new Color(0, 0, 0, (int)MathHelper.Clamp(manualAlpha, 0, 255));
+                        Color aUpdateColor = new Color(255, 255, 255, MathHelper.Clamp(manualAlpha, 0, 255));
+                        Color aUpdateColor2 = new Color(0, 0, 0, MathHelper.Clamp(manualAlpha, 0, 255));
                         // Scales the dark overlay so that it tops out at alpha 200, not 255. For
                         // example, manualAlpha 255 gives 200, and manualAlpha 128 gives (128 /
                         // 255) * 200 = 100.
-                        double percentageFilled = ((double)manualAlpha / (double)255);
-                        int alphaFilled = (int)(percentageFilled * (double)200);
-                        Color rColor = new Color(0, 0, 0, (int)MathHelper.Clamp(alphaFilled, 0, 255));
+                        double percentageFilled = ((double)manualAlpha / 255);
+                        int alphaFilled = (int)(percentageFilled * 200);
+                        Color rColor = new Color(0, 0, 0, MathHelper.Clamp(alphaFilled, 0, 255));
                         manualDark.Color = rColor;
                         manualDark.Draw(spriteBatch);
                         Vector2 text1Measure = appFont.MeasureString("Set who controls each controller's rumble.");
@@ -513,22 +513,22 @@ namespace _360MegaAppPackHD
                     // that the app's own fade in and out carries it.
                     if (mainMenuStatus == status.fadeComplete)
                     {
-                        Color updateColorText = new Color(255, 255, 255, (int)MathHelper.Clamp(alphaValue, 0, 255));
-                        Color updateColorTextBlack = new Color(255, 255, 255, (int)MathHelper.Clamp(alphaValue, 0, 255));
+                        Color updateColorText = new Color(255, 255, 255, MathHelper.Clamp(alphaValue, 0, 255));
+                        Color updateColorTextBlack = new Color(255, 255, 255, MathHelper.Clamp(alphaValue, 0, 255));
                         switch (selectedOption)
                         {
                             case loungeStatus.auto:
-                                updateColorText = new Color(0, 0, 0, (int)MathHelper.Clamp(alphaValue, 0, 255));
+                                updateColorText = new Color(0, 0, 0, MathHelper.Clamp(alphaValue, 0, 255));
                                 selector.Position = new Vector2(WindowX.x / 2, WindowX.y / 2 - GameContent.textures["twooptions"].Height / 4);
                                 break;
                             case loungeStatus.manual:
-                                updateColorTextBlack = new Color(0, 0, 0, (int)MathHelper.Clamp(alphaValue, 0, 255));
+                                updateColorTextBlack = new Color(0, 0, 0, MathHelper.Clamp(alphaValue, 0, 255));
                                 selector.Position = new Vector2(WindowX.x / 2, WindowX.y / 2 + GameContent.textures["twooptions"].Height / 4);
                                 break;
                         }
-                        optionSelector.Color = new Color(255, 255, 255, (int)MathHelper.Clamp(alphaValue, 0, 255));
+                        optionSelector.Color = new Color(255, 255, 255, MathHelper.Clamp(alphaValue, 0, 255));
                         optionSelector.Draw(spriteBatch);
-                        selector.Color = new Color(255, 255, 255, (int)MathHelper.Clamp(alphaValue, 0, 255));
+                        selector.Color = new Color(255, 255, 255, MathHelper.Clamp(alphaValue, 0, 255));
                         selector.Draw(spriteBatch);
                         spriteBatch.DrawString(appFont, "Preset Massage", new Vector2(WindowX.x / 2 - presetMeasure.X / 2, WindowX.y / 2 - presetMeasure.Y / 2 - GameContent.textures["twooptions"].Height / 4), updateColorText);
                         if (!Guide.IsTrialMode)
@@ -538,22 +538,22 @@ namespace _360MegaAppPackHD
                     }
                     else
                     {
-                        Color updateColorText = new Color(255, 255, 255, (int)MathHelper.Clamp(mainMenuAlpha, 0, 255));
-                        Color updateColorTextBlack = new Color(255, 255, 255, (int)MathHelper.Clamp(mainMenuAlpha, 0, 255));
+                        Color updateColorText = new Color(255, 255, 255, MathHelper.Clamp(mainMenuAlpha, 0, 255));
+                        Color updateColorTextBlack = new Color(255, 255, 255, MathHelper.Clamp(mainMenuAlpha, 0, 255));
                         switch (selectedOption)
                         {
                             case loungeStatus.auto:
-                                updateColorText = new Color(0, 0, 0, (int)MathHelper.Clamp(mainMenuAlpha, 0, 255));
+                                updateColorText = new Color(0, 0, 0, MathHelper.Clamp(mainMenuAlpha, 0, 255));
                                 selector.Position = new Vector2(WindowX.x / 2, WindowX.y / 2 - GameContent.textures["twooptions"].Height / 4);
                                 break;
                             case loungeStatus.manual:
-                                updateColorTextBlack = new Color(0, 0, 0, (int)MathHelper.Clamp(mainMenuAlpha, 0, 255));
+                                updateColorTextBlack = new Color(0, 0, 0, MathHelper.Clamp(mainMenuAlpha, 0, 255));
                                 selector.Position = new Vector2(WindowX.x / 2, WindowX.y / 2 + GameContent.textures["twooptions"].Height / 4);
                                 break;
                         }
-                        optionSelector.Color = new Color(255, 255, 255, (int)MathHelper.Clamp(mainMenuAlpha, 0, 255));
+                        optionSelector.Color = new Color(255, 255, 255, MathHelper.Clamp(mainMenuAlpha, 0, 255));
                         optionSelector.Draw(spriteBatch);
-                        selector.Color = new Color(255, 255, 255, (int)MathHelper.Clamp(mainMenuAlpha, 0, 255));
+                        selector.Color = new Color(255, 255, 255, MathHelper.Clamp(mainMenuAlpha, 0, 255));
                         selector.Draw(spriteBatch);
                         spriteBatch.DrawString(appFont, "Preset Massage", new Vector2(WindowX.x / 2 - presetMeasure.X / 2, WindowX.y / 2 - presetMeasure.Y / 2 - GameContent.textures["twooptions"].Height / 4), updateColorText);
                         if (!Guide.IsTrialMode)
@@ -563,19 +563,19 @@ namespace _360MegaAppPackHD
                     }
                     break;
                 case loungeStatus.auto:
-                    Color updateColorTextBlack2 = new Color(255, 255, 255, (int)MathHelper.Clamp(presetAlpha, 0, 255));
-                    Color updateColorSpriteBlack = new Color(0, 0, 0, (int)MathHelper.Clamp(presetAlpha, 0, 255));
+                    Color updateColorTextBlack2 = new Color(255, 255, 255, MathHelper.Clamp(presetAlpha, 0, 255));
+                    Color updateColorSpriteBlack = new Color(0, 0, 0, MathHelper.Clamp(presetAlpha, 0, 255));
                     presetLabel.Color = updateColorSpriteBlack;
                     presetLabel.Draw(spriteBatch);
                     Vector2 typeMeasure = appFont.MeasureString("Massage Type: "+getString(Settings.currentRumbleType));
                     spriteBatch.DrawString(appFont, "Massage Type: " + getString(Settings.currentRumbleType), new Vector2(WindowX.x / 2 - typeMeasure.X / 2, 500 - typeMeasure.Y / 2), updateColorTextBlack2);
                     break;
                 case loungeStatus.manual:
-                    Color aUpdateColor = new Color(255, 255, 255, (int)MathHelper.Clamp(manualAlpha, 0, 255));
-                    Color aUpdateColor2 = new Color(0, 0, 0, (int)MathHelper.Clamp(manualAlpha, 0, 255));
-                    double percentageFilled = ((double)manualAlpha / (double)255);
-                    int alphaFilled = (int)(percentageFilled * (double)200);
-                    Color rColor = new Color(0, 0, 0, (int)MathHelper.Clamp(alphaFilled, 0, 255));
+                    Color aUpdateColor = new Color(255, 255, 255, MathHelper.Clamp(manualAlpha, 0, 255));
+                    Color aUpdateColor2 = new Color(0, 0, 0, MathHelper.Clamp(manualAlpha, 0, 255));
+                    double percentageFilled = ((double)manualAlpha / 255);
+                    int alphaFilled = (int)(percentageFilled * 200);
+                    Color rColor = new Color(0, 0, 0, MathHelper.Clamp(alphaFilled, 0, 255));
                     manualDark.Color = rColor;
                     manualDark.Draw(spriteBatch);
                     Vector2 text1Measure = appFont.MeasureString("Set who controls each controller's rumble.");
@@ -913,7 +913,7 @@ namespace _360MegaAppPackHD
         public void updateFullControlMenu(GameTime gameTime, SpriteBatch spriteBatch)
         {
             // Darkens the screen at a fixed alpha of 170 behind the full-control text.
-            Color rColor = new Color(0, 0, 0, (int)MathHelper.Clamp(170, 0, 255));
+            Color rColor = new Color(0, 0, 0, MathHelper.Clamp(170, 0, 255));
             spriteBatch.Draw(GameContent.textures["pixel"], new Rectangle(0, 0, WindowX.x, WindowX.y), rColor);
             // Acts on the press edge only. Pressing again removes the pad, and a pad is added only
             // when the target has no source yet.

@@ -183,7 +183,7 @@ namespace _360MegaAppPackHD
             float pulsator = (float)Math.Sin(seconds * 6) + 1;
             float scale = 1 + pulsator * 0.1f;
             Vector2 center = GameContent.fonts["atarifont"].MeasureString("Press Start") / 2;
-            spriteBatch.DrawString(GameContent.fonts["atarifont"], "Press Start", new Vector2(640, 600), new Color(0,0,0,(int)(MathHelper.Clamp(alphaValue,0,255))), 0f, center, scale, SpriteEffects.None, 0);
+            spriteBatch.DrawString(GameContent.fonts["atarifont"], "Press Start", new Vector2(640, 600), new Color(0,0,0,MathHelper.Clamp(alphaValue,0,255)), 0f, center, scale, SpriteEffects.None, 0);
             // The white cover is the inverse of the fade, hiding the screen when alpha is 0.
             whiteCover.Color = new Color(whiteCover.Color.R, whiteCover.Color.G, whiteCover.Color.B, (byte)MathHelper.Clamp(255 - alphaValue, 0, 255));
             whiteCover.Draw(spriteBatch);

@@ -36,7 +36,7 @@ namespace _360MegaAppPackHD._GravityApp
             color.A = 200;
             draw(spriteBatch);
             // Draws a white square half the block size, centred inside the cell.
-            spriteBatch.Draw(GameContent.textures["pixel"], new Rectangle(Convert.ToInt32(position.X + size/4), Convert.ToInt32(position.Y + size/4), Convert.ToInt32(size / 2), Convert.ToInt32(size / 2)), Color.White);
+            spriteBatch.Draw(GameContent.textures["pixel"], new Rectangle(Convert.ToInt32(position.X + size/4), Convert.ToInt32(position.Y + size/4), size / 2, size / 2), Color.White);
         }
     }
 }
