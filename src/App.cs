@@ -91,8 +91,7 @@ namespace _360MegaAppPackHD
                 // Scales the menu fader's 0..240 range to 0..255 for the menu; at 240 this gives
                 // 255, at 120 it gives 127.
                 double menuOpacity = (double)menuFaderAlphaValue / (double)fadeCap;
-                int menuAlphaValue = (int)((menuOpacity) * 255);
-                currentMenu.draw(spriteBatch, menuAlphaValue);
+                currentMenu.draw(spriteBatch, (int)((menuOpacity) * 255));
             }
 
             // The white cover is the inverse of alphaValue: fully opaque at 0 and invisible at

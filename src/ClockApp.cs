@@ -95,14 +95,12 @@ namespace _360MegaAppPackHD
                 // For example 3:30 is 210 minutes, 210/720 of a turn, about 1.83 radians
                 // clockwise.
                 double totalRotationHour = ((timeMeasurement / total) * (2 * Math.PI));//This is to get the current time to rotate the hour hand
-                float rotationHour = (float)totalRotationHour;
-                hourHand.Rotation = rotationHour;//Change the position of the hand to the current time
+                hourHand.Rotation = (float)totalRotationHour;//Change the position of the hand to the current time
                 //do the same thing for minutes
                 double totalRotationMinutes = ((now.Minute / 60.0) * (2 * Math.PI));//Same thing for the minute hand
                 // For example 15 minutes is a quarter turn, about 1.57 radians; seconds are not
                 // used, so the minute hand jumps once a minute.
-                float rotationMinutes = (float)totalRotationMinutes;
-                minuteHand.Rotation = rotationMinutes;
+                minuteHand.Rotation = (float)totalRotationMinutes;
                 //update the colors of the analog clock sprites
                 frame.Color = new Color(255, 255, 255, MathHelper.Clamp(alphaValue, 0, 255));
                 hourHand.Color = new Color(255, 255, 255, MathHelper.Clamp(alphaValue, 0, 255));

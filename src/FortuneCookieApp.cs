@@ -145,8 +145,7 @@ namespace _360MegaAppPackHD
             Random rand = new Random();
             // Next(40) returns 0 to 39, one case for each line; adding a fortune means raising
             // this bound too.
-            int num = rand.Next(40);
-            switch (num)
+            switch (rand.Next(40))
             {
                 case 0:
                     text = "You will find true happiness when you least expect it.";
@@ -328,8 +327,7 @@ namespace _360MegaAppPackHD
         public void draw(SpriteBatch spriteBatch)
         {
             Vector2 origin = GameContent.fonts["fortuneCookie"].MeasureString(text) / 2;
-            Color tempColor = new Color((byte)255, (byte)255, (byte)255, (byte)MathHelper.Clamp(alphaValue, 0f, 255f));
-            spriteBatch.Draw(GameContent.textures["fortunecookie"], new Vector2(0,0), tempColor);
+            spriteBatch.Draw(GameContent.textures["fortunecookie"], new Vector2(0,0), new Color((byte)255, (byte)255, (byte)255, (byte)MathHelper.Clamp(alphaValue, 0f, 255f)));
             // The text is centred on (645, 260) by its own size and turned slightly, so any line
             // count stays centred.
             spriteBatch.DrawString(GameContent.fonts["fortuneCookie"], text, new Vector2(645, 260), Color.Black, -0.057119865f, origin, 1, SpriteEffects.None, 0);

@@ -49,9 +49,7 @@ namespace _360MegaAppPackHD
             // A new Random is seeded from the clock on each call, so two calls close together can
             // give the same answer.
             Random rmd = new Random();
-            int num;
-            num = rmd.Next(20);
-            switch (num)
+            switch (rmd.Next(20))
             {
                 case 0:
                     fortune = "Most Certainly";

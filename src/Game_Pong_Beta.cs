@@ -383,7 +383,6 @@ namespace _360MegaAppPackHD
         public void updateCountdown(GameTime gameTime)
         {
             timer -= gameTime.ElapsedGameTime.TotalMilliseconds;
-            int tempRand;
 
             if (timer <= 0)
             {
@@ -395,15 +394,13 @@ namespace _360MegaAppPackHD
                     // random. X always starts toward the left player in racket mode, and either
                     // way in standard mode.
                     ballYVelocity = Game1.rmd.NextDouble() * .4 + .1;
-                    tempRand = Game1.rmd.Next(2);
 
-                    if (tempRand == 1)
+                    if (Game1.rmd.Next(2) == 1)
                         ballYVelocity *= -1;
 
                     if(currentGameType == gameType.standard)
                     {
-                        tempRand = Game1.rmd.Next(2);
-                        if (tempRand == 1)
+                        if (Game1.rmd.Next(2) == 1)
                         {
                             ballXVelocity *= -1;
                         }

@@ -138,7 +138,6 @@ namespace _360MegaAppPackHD
             b = new Sprite(GameContent.textures["b"], new Vector2(540, 360), bOrigin);
             Vector2 xOrigin = new Vector2(GameContent.textures["x"].Width / 2, GameContent.textures["x"].Height / 2);
             x = new Sprite(GameContent.textures["x"], new Vector2(540, 460), xOrigin);
-            Vector2 b2Origin = new Vector2(GameContent.textures["b"].Width / 2, GameContent.textures["b"].Height / 2);
             // The second B prompt sits above "Game Over", which is drawn at y 320.
             b2 = new Sprite(GameContent.textures["b"], new Vector2(640, 400), bOrigin);
         }
@@ -488,8 +487,7 @@ namespace _360MegaAppPackHD
         {
             // Random.Next(n) returns a value from 0 to n-1, and the callers only reach here with
             // at least one player, so the index is always valid.
-            int maxInt = roundPlayers.Count;
-            currentPlayer = roundPlayers[rmd.Next(maxInt)];
+            currentPlayer = roundPlayers[rmd.Next(roundPlayers.Count)];
         }
 
         //display

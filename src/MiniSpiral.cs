@@ -49,8 +49,7 @@ namespace _360MegaAppPackHD
         public void draw(SpriteBatch spriteBatch, int alphaValue)
         {
             // The caller supplies alpha, so every spiral fades together.
-            Color spiralColor = new Color((byte)r, (byte)g, (byte)b, (byte)MathHelper.Clamp(alphaValue, 0f, 255f));
-            representingSprite.Color = spiralColor;
+            representingSprite.Color = new Color((byte)r, (byte)g, (byte)b, (byte)MathHelper.Clamp(alphaValue, 0f, 255f));
             representingSprite.Draw(spriteBatch);
         }
     }

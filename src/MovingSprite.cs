@@ -37,9 +37,7 @@ namespace _360MegaAppPackHD
 
             Vector2 distanceFromDestination = this.Position - destinationVector;
 
-            int numberOfUpdates = (int)((distanceFromDestination.X) / (positionChange.X));
-
-            return numberOfUpdates;
+            return (int)((distanceFromDestination.X) / (positionChange.X));
         }
 
         public MovingSprite(Texture2D textureGiven, Vector2 positionGiven, Vector2 originGiven) :

@@ -390,8 +390,7 @@ namespace _360MegaAppPackHD
             spiralTimer -= gameTime.ElapsedGameTime.TotalMilliseconds;
             if (spiralTimer <= 0)
             {
-                Random r = new Random();
-                spiralTimer = r.Next(1000, 2000);
+                spiralTimer = new Random().Next(1000, 2000);
                 miniSpirals.Add(new MiniSpiral());
             }
             for (int i = miniSpirals.Count - 1; i >= 0; i--)
@@ -417,8 +416,7 @@ namespace _360MegaAppPackHD
                 {
                     case loungeStatus.auto:
                         Color aUpdateColorTextBlack = new Color(255, 255, 255, MathHelper.Clamp(presetAlpha, 0, 255));
-                        Color aUpdateColorSpriteBlack = new Color(0, 0, 0, MathHelper.Clamp(presetAlpha, 0, 255));
-                        presetLabel.Color = aUpdateColorSpriteBlack;
+                        presetLabel.Color = new Color(0, 0, 0, MathHelper.Clamp(presetAlpha, 0, 255));
                         presetLabel.Draw(spriteBatch);
                         Vector2 typeMeasure = appFont.MeasureString("Massage Type: " + getString(Settings.currentRumbleType));
                         spriteBatch.DrawString(appFont, "Massage Type: " + getString(Settings.currentRumbleType), new Vector2(WindowX.x / 2 - typeMeasure.X / 2, 500 - typeMeasure.Y / 2), aUpdateColorTextBlack);
@@ -460,8 +458,7 @@ namespace _360MegaAppPackHD
                         // 255) * 200 = 100.
                         double percentageFilled = ((double)manualAlpha / 255);
                         int alphaFilled = (int)(percentageFilled * 200);
-                        Color rColor = new Color(0, 0, 0, MathHelper.Clamp(alphaFilled, 0, 255));
-                        manualDark.Color = rColor;
+                        manualDark.Color = new Color(0, 0, 0, MathHelper.Clamp(alphaFilled, 0, 255));
                         manualDark.Draw(spriteBatch);
                         Vector2 text1Measure = appFont.MeasureString("Set who controls each controller's rumble.");
                         spriteBatch.DrawString(appFont, "Set who controls each controller's rumble.", new Vector2(WindowX.x / 2 - text1Measure.X / 2, 175 - text1Measure.Y / 2), aUpdateColor);
@@ -564,8 +561,7 @@ namespace _360MegaAppPackHD
                     break;
                 case loungeStatus.auto:
                     Color updateColorTextBlack2 = new Color(255, 255, 255, MathHelper.Clamp(presetAlpha, 0, 255));
-                    Color updateColorSpriteBlack = new Color(0, 0, 0, MathHelper.Clamp(presetAlpha, 0, 255));
-                    presetLabel.Color = updateColorSpriteBlack;
+                    presetLabel.Color = new Color(0, 0, 0, MathHelper.Clamp(presetAlpha, 0, 255));
                     presetLabel.Draw(spriteBatch);
                     Vector2 typeMeasure = appFont.MeasureString("Massage Type: "+getString(Settings.currentRumbleType));
                     spriteBatch.DrawString(appFont, "Massage Type: " + getString(Settings.currentRumbleType), new Vector2(WindowX.x / 2 - typeMeasure.X / 2, 500 - typeMeasure.Y / 2), updateColorTextBlack2);
@@ -575,8 +571,7 @@ namespace _360MegaAppPackHD
                     Color aUpdateColor2 = new Color(0, 0, 0, MathHelper.Clamp(manualAlpha, 0, 255));
                     double percentageFilled = ((double)manualAlpha / 255);
                     int alphaFilled = (int)(percentageFilled * 200);
-                    Color rColor = new Color(0, 0, 0, MathHelper.Clamp(alphaFilled, 0, 255));
-                    manualDark.Color = rColor;
+                    manualDark.Color = new Color(0, 0, 0, MathHelper.Clamp(alphaFilled, 0, 255));
                     manualDark.Draw(spriteBatch);
                     Vector2 text1Measure = appFont.MeasureString("Set who controls each controller's rumble.");
                     spriteBatch.DrawString(appFont, "Set who controls each controller's rumble.", new Vector2(WindowX.x / 2 - text1Measure.X / 2, 175 - text1Measure.Y / 2), aUpdateColor);
@@ -913,8 +908,7 @@ namespace _360MegaAppPackHD
         public void updateFullControlMenu(GameTime gameTime, SpriteBatch spriteBatch)
         {
             // Darkens the screen at a fixed alpha of 170 behind the full-control text.
-            Color rColor = new Color(0, 0, 0, MathHelper.Clamp(170, 0, 255));
-            spriteBatch.Draw(GameContent.textures["pixel"], new Rectangle(0, 0, WindowX.x, WindowX.y), rColor);
+            spriteBatch.Draw(GameContent.textures["pixel"], new Rectangle(0, 0, WindowX.x, WindowX.y), new Color(0, 0, 0, MathHelper.Clamp(170, 0, 255)));
             // Acts on the press edge only. Pressing again removes the pad, and a pad is added only
             // when the target has no source yet.
             if (GameInfo.p1CurrentInput.x && !GameInfo.p1PreviousInput.x)

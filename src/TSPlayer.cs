@@ -155,7 +155,6 @@ namespace _360MegaAppPackHD
         public void update(GameTime gameTime)
         {
             Input input = GameInfo.getCurrentInput(player);
-            Input prevInput = GameInfo.getPreviousInput(player);
 
             // The shot cooldown keeps running while the player is dead.
             timer -= gameTime.ElapsedGameTime.TotalMilliseconds;

@@ -120,8 +120,7 @@ namespace _360MegaAppPackHD._GravityApp
                         // the line is kept, and a height of 0 or less skips the draw.
                         if (yDrawPoint + rectangleHeight > GravityEnvironment.topBoundary)
                         {
-                            int outScreenMeasure = GravityEnvironment.topBoundary - yDrawPoint;
-                            rectangleHeight = outScreenMeasure;
+                            rectangleHeight = GravityEnvironment.topBoundary - yDrawPoint;
                         }
                         if (rectangleHeight > 0)
                         {
