@@ -16,7 +16,7 @@ namespace _360MegaAppPackHD
         private Sprite light;
         private flashlightType currentType;
 
-        private int alphaValue2;
+        private int lightAlpha;
         private double timer;
         private bool inc;
 
@@ -33,7 +33,7 @@ namespace _360MegaAppPackHD
 
             currentMenu = new Menu(type.flashlight);
 
-            alphaValue2 = 255;
+            lightAlpha = 255;
 
             currentType = flashlightType.standard;
 
@@ -90,26 +90,26 @@ namespace _360MegaAppPackHD
                 switch (Settings.currentFlashLightType)
                 {
                     case flashlightType.standard:
-                        alphaValue2 = 255;
+                        lightAlpha = 255;
                         currentType = flashlightType.standard;
                         break;
                     case flashlightType.pulse:
-                        alphaValue2 = 255;
+                        lightAlpha = 255;
                         timer = 20;
                         inc = true;
                         currentType = flashlightType.pulse;
                         break;
                     case flashlightType.strobe:
-                        alphaValue2 = 255;
+                        lightAlpha = 255;
                         timer = 50;
                         currentType = flashlightType.strobe;
                         break;
                     case flashlightType.superStrobe:
-                        alphaValue2 = 255;
+                        lightAlpha = 255;
                         currentType = flashlightType.superStrobe;
                         break;
                     case flashlightType.elegantPulse:
-                        alphaValue2 = 255;
+                        lightAlpha = 255;
                         time = 0;
                         currentType = flashlightType.elegantPulse;
                         break;
@@ -121,7 +121,7 @@ namespace _360MegaAppPackHD
                 switch (currentType)
                 {
                     case flashlightType.standard:
-                        alphaValue2 = 255;
+                        lightAlpha = 255;
                         break;
                     case flashlightType.strobe:
                         // A 50 ms half-period gives roughly 10 on/off cycles per second, whatever
@@ -130,10 +130,10 @@ namespace _360MegaAppPackHD
                         if (timer <= 0)
                         {
                             timer = 50;
-                            if (alphaValue2 == 0)
-                                alphaValue2 = 255;
+                            if (lightAlpha == 0)
+                                lightAlpha = 255;
                             else
-                                alphaValue2 = 0;
+                                lightAlpha = 0;
                         }
                         break;
                     case flashlightType.pulse:
@@ -145,21 +145,21 @@ namespace _360MegaAppPackHD
                             timer = 20;
                             if (inc == true)
                             {
-                                alphaValue2 += 5;
+                                lightAlpha += 5;
                             }
                             else
                             {
-                                alphaValue2 -= 5;
+                                lightAlpha -= 5;
                             }
 
-                            if (alphaValue2 >= 255)
+                            if (lightAlpha >= 255)
                             {
-                                alphaValue2 = 255;
+                                lightAlpha = 255;
                                 inc = false;
                             }
-                            if (alphaValue2 <= 0)
+                            if (lightAlpha <= 0)
                             {
-                                alphaValue2 = 0;
+                                lightAlpha = 0;
                                 inc = true;
                             }
                         }
@@ -167,17 +167,17 @@ namespace _360MegaAppPackHD
                     case flashlightType.superStrobe:
                         // Toggles every frame, so the flash rate depends on the frame rate: at 60
                         // fps it is 30 flashes per second.
-                        if (alphaValue2 == 0)
-                            alphaValue2 = 255;
+                        if (lightAlpha == 0)
+                            lightAlpha = 255;
                         else
-                            alphaValue2 = 0;
+                            lightAlpha = 0;
                         break;
                     case flashlightType.elegantPulse:
                         time += gameTime.ElapsedGameTime.TotalSeconds;
                         // percent runs from 0 to 2. Halved and scaled, alpha goes from 55 to 255,
                         // so the light never goes fully dark. One cycle takes 2π/1.5, about 4.2 s.
                         float percent = ((float)(Math.Cos(time * 1.5)) + 1.0f);
-                        alphaValue2 = (byte)((percent / 2) * 200 + 55);
+                        lightAlpha = (byte)((percent / 2) * 200 + 55);
                         break;
                 }
             }
@@ -200,7 +200,7 @@ namespace _360MegaAppPackHD
         public void draw(SpriteBatch spriteBatch)
         {
             blackBackground.Draw(spriteBatch);
-            light.Color = new Color(light.Color.R, light.Color.G, light.Color.B, (byte)(MathHelper.Clamp(alphaValue2, 0, 255)));
+            light.Color = new Color(light.Color.R, light.Color.G, light.Color.B, (byte)(MathHelper.Clamp(lightAlpha, 0, 255)));
             light.Draw(spriteBatch);
         }
     }

@@ -285,25 +285,25 @@ namespace _360MegaAppPackHD
             string fortune = "";
             while (text.Length != 0)
             {
-                string temp;
+                string lineWithNextWord;
                 // Only the last line so far is measured. For example, after "a b\nc " only "\nc "
                 // plus the next word is checked.
                 if (fortune.IndexOf("\n") != -1)
-                    temp = fortune.Substring(fortune.LastIndexOf("\n"), fortune.Length - fortune.LastIndexOf("\n"));
+                    lineWithNextWord = fortune.Substring(fortune.LastIndexOf("\n"), fortune.Length - fortune.LastIndexOf("\n"));
                 else
-                    temp = fortune.Substring(0, fortune.Length);
+                    lineWithNextWord = fortune.Substring(0, fortune.Length);
 
                 if (text.IndexOf(" ") != -1)
                 {
-                    temp += text.Substring(0, text.IndexOf(" ") + 1);
+                    lineWithNextWord += text.Substring(0, text.IndexOf(" ") + 1);
                 }
                 else
                 {
-                    temp += text.Substring(0, text.Length);
+                    lineWithNextWord += text.Substring(0, text.Length);
                 }
 
                 // A single word wider than 330 still goes on its own line and is never split.
-                if (GameContent.fonts["fortuneCookie"].MeasureString(temp).X > 330)
+                if (GameContent.fonts["fortuneCookie"].MeasureString(lineWithNextWord).X > 330)
                     fortune += "\n";
                 if (text.IndexOf(" ") != -1)
                 {

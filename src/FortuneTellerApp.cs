@@ -119,9 +119,9 @@ namespace _360MegaAppPackHD
         }
         public void draw(SpriteBatch spriteBatch, GameTime gameTime)
         {
-            double ms = gameTime.TotalGameTime.TotalSeconds;
+            double seconds = gameTime.TotalGameTime.TotalSeconds;
             // Sin(t*6)+1 runs from 0 to 2, so scale pulses between 1.0 and 1.1.
-            float mod = (float)Math.Sin(ms * 6) + 1;
+            float mod = (float)Math.Sin(seconds * 6) + 1;
             float scale = 1 + mod * (1.0f / 20);
 
             // While the app fade runs, background and text share the fade alpha; once it
@@ -132,16 +132,16 @@ namespace _360MegaAppPackHD
                 alphaLevel = new Color((byte)255, (byte)255, (byte)255, (byte)MathHelper.Clamp((float)alphaValue, 0f, 255f));
                 background.Color = alphaLevel;
                 background.Draw(spriteBatch);
-                Vector2 middle = GameContent.fonts["defaultfont"].MeasureString(fortune);
-                spriteBatch.DrawString(GameContent.fonts["defaultfont"], fortune, new Vector2(640 + 20, 250), alphaLevel, 0.0f, new Vector2(middle.X /2, middle.Y/ 2), scale, SpriteEffects.None, 0);
+                Vector2 size = GameContent.fonts["defaultfont"].MeasureString(fortune);
+                spriteBatch.DrawString(GameContent.fonts["defaultfont"], fortune, new Vector2(640 + 20, 250), alphaLevel, 0.0f, new Vector2(size.X /2, size.Y/ 2), scale, SpriteEffects.None, 0);
             }
             else
             {
                 alphaLevel = new Color((byte)255, (byte)255, (byte)255, (byte)MathHelper.Clamp((float)falphaValue, 0f, 255f));
                 whiteFlash.Color = alphaLevel;
                 background.Draw(spriteBatch);
-                Vector2 middle = GameContent.fonts["defaultfont"].MeasureString(fortune);
-                spriteBatch.DrawString(GameContent.fonts["defaultfont"], fortune, new Vector2(640 + 20, 250), Color.White, 0.0f, new Vector2(middle.X / 2, middle.Y / 2), scale, SpriteEffects.None, 0);
+                Vector2 size = GameContent.fonts["defaultfont"].MeasureString(fortune);
+                spriteBatch.DrawString(GameContent.fonts["defaultfont"], fortune, new Vector2(640 + 20, 250), Color.White, 0.0f, new Vector2(size.X / 2, size.Y / 2), scale, SpriteEffects.None, 0);
                 // Drawn last so the flash covers the ball and the text.
                 whiteFlash.Draw(spriteBatch);
 

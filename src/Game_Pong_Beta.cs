@@ -44,7 +44,7 @@ namespace _360MegaAppPackHD
             ballXVelocity = -1;
             ballYVelocity = .25;
             velocityMod = .5;
-            velocityMod2 = .5;
+            spinMod = .5;
 
             blackBackground = new Sprite(GameContent.textures["pixel"], new Rectangle(0, 0, WindowX.x, WindowX.y), Color.Black);
             // The white outer rectangle extends 5 px beyond each boundary and the black inner one
@@ -95,7 +95,7 @@ namespace _360MegaAppPackHD
         private double rightVelocity;
 
         private double velocityMod;
-        private double velocityMod2;
+        private double spinMod;
         private bool paddleBallVisible;
 
         private double timer;
@@ -547,9 +547,9 @@ namespace _360MegaAppPackHD
                 ballXVelocity *= -1;
                 ballX = newLeft + ballSize / 2;
                 // Paddle motion imparts spin. A full-stick paddle velocity of ±1 times
-                // velocityMod2 .5 adds ±.5 to ballYVelocity, and velocityCheck then clamps the
+                // spinMod .5 adds ±.5 to ballYVelocity, and velocityCheck then clamps the
                 // result.
-                ballYVelocity += leftVelocity * velocityMod2;
+                ballYVelocity += leftVelocity * spinMod;
                 velocityCheck();
                 ping();
             }
@@ -582,7 +582,7 @@ namespace _360MegaAppPackHD
 
                 ballXVelocity *= -1;
                 ballX = newLeft + ballSize / 2;
-                ballYVelocity += leftVelocity * velocityMod2;
+                ballYVelocity += leftVelocity * spinMod;
                 velocityCheck();
                 ping();
             }
@@ -592,7 +592,7 @@ namespace _360MegaAppPackHD
                 int newRight = rightBoundary - paddleWidth - paddleDistance;
                 ballXVelocity *= -1;
                 ballX = newRight - ballSize / 2;
-                ballYVelocity += rightVelocity * velocityMod2;
+                ballYVelocity += rightVelocity * spinMod;
                 velocityCheck();
                 ping();
             }
@@ -892,7 +892,7 @@ namespace _360MegaAppPackHD
         /// </summary>
         public void reset()
         {
-            velocityMod2 = .5;
+            spinMod = .5;
             otherPlayer = PlayerIndex.Two;
             otherPlayerJoined = false;
 

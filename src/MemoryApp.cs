@@ -77,7 +77,7 @@ namespace _360MegaAppPackHD
         //sprites
             private Sprite memoryStart, memoryGameOver;
             private Sprite background;
-            private Sprite darkTool;
+            private Sprite darkOverlay;
 
         //fonts
             private SpriteFont gameFont, gameFont2;
@@ -125,7 +125,7 @@ namespace _360MegaAppPackHD
             memoryGameOver = new Sprite(GameContent.textures["memorygameover"], new Vector2(640, 360), new Vector2(GameContent.textures["memorystart"].Width / 2, GameContent.textures["memorystart"].Height / 2));
 
             background = new Sprite(GameContent.textures["background"], new Vector2(0, 0));
-            darkTool = new Sprite(GameContent.textures["pixel"], new Rectangle(0, 0, WindowX.x, WindowX.y));
+            darkOverlay = new Sprite(GameContent.textures["pixel"], new Rectangle(0, 0, WindowX.x, WindowX.y));
 
 
             gameFont = GameContent.fonts["defaultfont4"];
@@ -655,8 +655,8 @@ namespace _360MegaAppPackHD
 
             // The dark overlay scales the fade alpha to at most 150. For example, alphaValue 255
             // gives 150 and 128 gives 75.
-            int alpha1 = (int)((alphaValue / 255.0) * 150.0);
-            Color darkColor = new Color(0, 0, 0, (int)MathHelper.Clamp(alpha1, 0f, 255f));
+            int darkAlpha = (int)((alphaValue / 255.0) * 150.0);
+            Color darkColor = new Color(0, 0, 0, (int)MathHelper.Clamp(darkAlpha, 0f, 255f));
 
 
             // The arrows are reset to grey each frame. The state draw methods below may recolour
@@ -668,8 +668,8 @@ namespace _360MegaAppPackHD
 
             background.Color = cWhite;
             background.Draw(spriteBatch);
-            darkTool.Color = darkColor;
-            darkTool.Draw(spriteBatch);
+            darkOverlay.Color = darkColor;
+            darkOverlay.Draw(spriteBatch);
 
             switch (currentStatus)
             {
@@ -908,12 +908,12 @@ namespace _360MegaAppPackHD
         }
 
         //draw title text
-        public void drawTitleText(SpriteBatch spriteBatch, String str, Color aColor, int level)
+        public void drawTitleText(SpriteBatch spriteBatch, String str, Color aColor, int row)
         {
             Vector2 strOrigin = gameFont2.MeasureString(str);
-            // Level 1, 2 and 3 give y values of 260, 360 and 460, which line up with the A, B and
+            // Rows 1, 2 and 3 give y values of 260, 360 and 460, which line up with the A, B and
             // X prompts. The text is shifted 100 pixels right of centre so it sits beside them.
-            int finalY = 160 + level * 100;
+            int finalY = 160 + row * 100;
             spriteBatch.DrawString(gameFont2, str, new Vector2((Settings.targetWidth / 2 + 100) - strOrigin.X / 2, finalY - strOrigin.Y / 2), aColor);
         }
 

@@ -230,30 +230,30 @@ namespace _360MegaAppPackHD
                         }
                         menuOptions.Add(new ToggleOption("Color", toggleOptions, 280, currentIndex));
 
-                        List<options> toggleOptions2 = new List<options>();
-                        toggleOptions2.Add(options.FLStandard);
-                        toggleOptions2.Add(options.FLStrobe);
-                        toggleOptions2.Add(options.FLPulse);
-                        toggleOptions2.Add(options.FLSuperStrobe);
-                        toggleOptions2.Add(options.FLElegantPulse);
+                        List<options> typeOptions = new List<options>();
+                        typeOptions.Add(options.FLStandard);
+                        typeOptions.Add(options.FLStrobe);
+                        typeOptions.Add(options.FLPulse);
+                        typeOptions.Add(options.FLSuperStrobe);
+                        typeOptions.Add(options.FLElegantPulse);
 
-                        int currentIndex2 = 0;
-                        // currentIndex2 follows the order of toggleOptions2, which is separate
+                        int typeIndex = 0;
+                        // typeIndex follows the order of typeOptions, which is separate
                         // from the color list above.
                         switch (Settings.currentFlashLightType)
                         {
                             case flashlightType.standard:
-                                currentIndex2 = 0; break;
+                                typeIndex = 0; break;
                             case flashlightType.strobe:
-                                currentIndex2 = 1; break;
+                                typeIndex = 1; break;
                             case flashlightType.pulse:
-                                currentIndex2 = 2; break;
+                                typeIndex = 2; break;
                             case flashlightType.superStrobe:
-                                currentIndex2 = 3; break;
+                                typeIndex = 3; break;
                             case flashlightType.elegantPulse:
-                                currentIndex2 = 4; break;
+                                typeIndex = 4; break;
                         }
-                        menuOptions.Add(new ToggleOption("Type", toggleOptions2, 360, currentIndex2));
+                        menuOptions.Add(new ToggleOption("Type", typeOptions, 360, typeIndex));
 
                         menuOptions.Add(new SelectableOption(440, options.returnToMenu));
                         break;
@@ -489,12 +489,12 @@ namespace _360MegaAppPackHD
                     if (MediaPlayer.GameHasControl)
                         spriteBatch.DrawString(menuFont, text, new Vector2(650, 160 - muteTextSize.Y / 2), new Color(0, 0, 0, MathHelper.Clamp(alphaValue, 0, 255)));
                 }
-                Vector2 lBumperText = menuFont.MeasureString("Previous Song");
-                Vector2 rBumperText = menuFont.MeasureString("Next Song");
+                Vector2 lBumperTextSize = menuFont.MeasureString("Previous Song");
+                Vector2 rBumperTextSize = menuFont.MeasureString("Next Song");
                 if (MediaPlayer.GameHasControl)
-                    spriteBatch.DrawString(menuFont, "Previous Song", new Vector2(250 - lBumperText.X / 2, 220 - lBumperText.Y / 2), new Color(0, 0, 0, MathHelper.Clamp(alphaValue, 0, 255)));
+                    spriteBatch.DrawString(menuFont, "Previous Song", new Vector2(250 - lBumperTextSize.X / 2, 220 - lBumperTextSize.Y / 2), new Color(0, 0, 0, MathHelper.Clamp(alphaValue, 0, 255)));
                 if (MediaPlayer.GameHasControl)
-                    spriteBatch.DrawString(menuFont, "Next Song", new Vector2(1030 - rBumperText.X / 2, 220 - rBumperText.Y / 2), new Color(0, 0, 0, MathHelper.Clamp(alphaValue, 0, 255)));
+                    spriteBatch.DrawString(menuFont, "Next Song", new Vector2(1030 - rBumperTextSize.X / 2, 220 - rBumperTextSize.Y / 2), new Color(0, 0, 0, MathHelper.Clamp(alphaValue, 0, 255)));
             }
 
             foreach (MenuOption aOption in menuOptions)

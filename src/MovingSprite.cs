@@ -59,18 +59,18 @@ namespace _360MegaAppPackHD
         /// </summary>
         public Vector2 hypotheticalUpdate(GameTime gameTime, Vector2 hypotheticalVelocity)
         {
-            Vector2 positionGiven = new Vector2(Position.X, Position.Y);
+            Vector2 updatedPosition = new Vector2(Position.X, Position.Y);
 
 
             double numberOfSeconds = gameTime.ElapsedGameTime.TotalMilliseconds / 1000;
 
 
-            positionGiven.X += (float)(hypotheticalVelocity.X * numberOfSeconds);
+            updatedPosition.X += (float)(hypotheticalVelocity.X * numberOfSeconds);
 
 
-            positionGiven.Y += (float)(hypotheticalVelocity.Y * numberOfSeconds);
+            updatedPosition.Y += (float)(hypotheticalVelocity.Y * numberOfSeconds);
 
-            return positionGiven;
+            return updatedPosition;
         }
 
        

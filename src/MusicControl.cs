@@ -25,8 +25,8 @@ namespace _360MegaAppPackHD
         public static string title;
         public static bool stopped;
         public static bool previousControl;
-        static int count;
-        static int count2;
+        static int resetWaitCount;
+        static int playRequestWaitCount;
         static moveType previousMoveType;
         static bool resetRequest;
         static int customSongCount;
@@ -59,9 +59,9 @@ namespace _360MegaAppPackHD
             stopped = false;
             title = "";
             previousControl = true;
-            count = 0;
+            resetWaitCount = 0;
             resetRequest = false;
-            count2 = 0;
+            playRequestWaitCount = 0;
             previousMoveType = moveType.up;
 
             MediaPlayer.Volume = defaultVolume;
@@ -103,10 +103,10 @@ namespace _360MegaAppPackHD
                 // Gives the system player about 100 update calls to begin a requested custom song;
                 // if nothing has started playing by then, the request is dropped so the play
                 // branch can try again.
-                if (count2 >= 100)
+                if (playRequestWaitCount >= 100)
                 {
                     playRequested = false;
-                    count2 = 0;
+                    playRequestWaitCount = 0;
                     // Skipping backwards while a request hangs steps two songs back, so the
                     // retried play lands one song before the one that failed.
                     if (previousMoveType == moveType.down)
@@ -118,7 +118,7 @@ namespace _360MegaAppPackHD
                 }
                 else
                 {
-                    count2++;
+                    playRequestWaitCount++;
                 }
             }
 
@@ -126,17 +126,17 @@ namespace _360MegaAppPackHD
             {
                 // After control returns from the Guide, this waits 100 update calls and then
                 // forces a fresh play of the current song without advancing the index.
-                if (count >= 100)
+                if (resetWaitCount >= 100)
                 {
                     playRequested = false;
                     stopped = true;
                     tempPlay = true;
                     resetRequest = false;
-                    count = 0;
+                    resetWaitCount = 0;
                 }
                 else
                 {
-                    count++;
+                    resetWaitCount++;
                 }
             }
 
@@ -144,7 +144,7 @@ namespace _360MegaAppPackHD
             {
                 // Anything actually playing cancels a pending reset wait, so a song that started
                 // on its own is not restarted.
-                count = 0;
+                resetWaitCount = 0;
                 if (Settings.customSoundtrack)
                 {
                     if (customSongs.Count > 0)

@@ -60,9 +60,9 @@ namespace _360MegaAppPackHD
 
             if (number != -1)
             {
-                Vector2 v = GameContent.fonts["largefont"].MeasureString("" + number);
+                Vector2 size = GameContent.fonts["largefont"].MeasureString("" + number);
                 spriteBatch.DrawString(GameContent.fonts["largefont"], "" + number,
-                    new Vector2(WindowX.x / 2 - v.X / 2, 500),
+                    new Vector2(WindowX.x / 2 - size.X / 2, 500),
                     new Color((byte)255,
                 (byte)255, (byte)255, (byte)MathHelper.Clamp(alphaValue, 0, 255)));
             }
@@ -100,8 +100,8 @@ namespace _360MegaAppPackHD
                     {
                         // A new Random is created per press; Next(randomMax + 1) has an exclusive
                         // upper bound, so randomMax itself can be drawn.
-                        Random newNum = new Random();
-                        number = newNum.Next(Settings.randomMax + 1);
+                        Random rand = new Random();
+                        number = rand.Next(Settings.randomMax + 1);
                     }
                 }
             }

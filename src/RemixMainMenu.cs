@@ -262,14 +262,14 @@ namespace _360MegaAppPackHD
                     // on the press edge, so holding Start does not reopen it each frame.
                     if (GameInfo.mainPlayerCurrentInput.start && !GameInfo.mainPlayerPreviousInput.start && alphaValue == 0)
                     {
-                        bool complete1 = true;
+                        bool complete = true;
                         for (int i = titleCards.Count - 1; i >= 0; i--)
                         {
                             if (!titleCards[i].representingSprite.moveComplete)
-                                complete1 = false;
+                                complete = false;
                         }
 
-                        if (complete1)
+                        if (complete)
                         {
                             // Snaps destinations to the current index before the menu overlay
                             // appears, so the cards are not mid-move under it.
@@ -576,13 +576,13 @@ namespace _360MegaAppPackHD
             // Positions the selected card at y = 360, the vertical centre of a 720 px screen, with
             // its neighbours spaced 720 apart. For example, with index 2, the cards sit at -1080,
             // -360, 360, 1080, and so on.
-            int yAddition = 360 - WindowX.y * index;
+            int cardY = 360 - WindowX.y * index;
 
             for (int i = 0; i < titleCards.Count; i++)
             {
                 // X is kept as it is; only Y moves.
-                titleCards[i].representingSprite.setDestination(new Vector2(titleCards[i].representingSprite.Position.X, yAddition), 1);
-                yAddition += WindowX.y;
+                titleCards[i].representingSprite.setDestination(new Vector2(titleCards[i].representingSprite.Position.X, cardY), 1);
+                cardY += WindowX.y;
             }
 
             foreach (AppTitleCard card in titleCards)

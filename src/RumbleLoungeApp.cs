@@ -34,15 +34,15 @@ namespace _360MegaAppPackHD
         /// outgoing and the incoming view.
         /// </summary>
         private loungeStatus nextStatus;
-        private Sprite optionSelector;
+        private Sprite optionsPanel;
         private loungeStatus selectedOption;
         private Vector2 presetMeasure;
         private Vector2 fullControlMeasure;
         private Vector2 fullControlLockedMeasure;
         private float lVibration;
         private float rVibration;
-        private float lVibration2;
-        private float rVibration2;
+        private float lPoundingLevel;
+        private float rPoundingLevel;
         /// <summary>
         /// Each list holds the pads that steer controller one's vibration (two, three and four for
         /// the lists below). Only index 0 is read, and the toggle logic keeps each list to at most
@@ -62,7 +62,7 @@ namespace _360MegaAppPackHD
         /// False means the current preset must seed its starting values on its next update. It is
         /// cleared when the preset changes and when the auto view is entered.
         /// </summary>
-        private bool changedTypes;
+        private bool presetSeeded;
         private status mainMenuStatus;
         private int mainMenuAlpha;
         private double mainMenuTimer;
@@ -93,14 +93,14 @@ namespace _360MegaAppPackHD
             mainMenu = new Menu(type.rumbleLoungeMain);
             background = new Sprite(GameContent.textures["lounge"], new Vector2(0, 0));
             currentStatus = loungeStatus.mainMenu;
-            optionSelector = new Sprite(GameContent.textures["twooptions"], new Vector2(WindowX.x / 2, WindowX.y / 2), new Vector2((float)(GameContent.textures["twooptions"].Width / 2), (float)(GameContent.textures["twooptions"].Height / 2)));
+            optionsPanel = new Sprite(GameContent.textures["twooptions"], new Vector2(WindowX.x / 2, WindowX.y / 2), new Vector2((float)(GameContent.textures["twooptions"].Width / 2), (float)(GameContent.textures["twooptions"].Height / 2)));
             selector = new Sprite(GameContent.textures["optionselector"], new Vector2(WindowX.x / 2, WindowX.y / 2 - GameContent.textures["twooptions"].Height / 4), new Vector2(GameContent.textures["optionselector"].Width / 2, GameContent.textures["optionselector"].Height / 2));
             selectedOption = loungeStatus.auto;
             presetMeasure = GameContent.fonts["defaultfont"].MeasureString("Preset Massage");
             fullControlMeasure = GameContent.fonts["defaultfont"].MeasureString("Full Control");
             timerSetting = 10;
             currentTimer = timerSetting;
-            changedTypes = true;
+            presetSeeded = true;
             previousRumbleType = autoRumbleType.pulse;
             counter = 0;
             // Fade timers start at 30 ms, which is one fade step.
@@ -415,44 +415,44 @@ namespace _360MegaAppPackHD
                 switch(nextStatus)
                 {
                     case loungeStatus.auto:
-                        Color aUpdateColorTextBlack = new Color(255, 255, 255, MathHelper.Clamp(presetAlpha, 0, 255));
+                        Color typeTextColor = new Color(255, 255, 255, MathHelper.Clamp(presetAlpha, 0, 255));
                         presetLabel.Color = new Color(0, 0, 0, MathHelper.Clamp(presetAlpha, 0, 255));
                         presetLabel.Draw(spriteBatch);
                         Vector2 typeMeasure = appFont.MeasureString("Massage Type: " + getString(Settings.currentRumbleType));
-                        spriteBatch.DrawString(appFont, "Massage Type: " + getString(Settings.currentRumbleType), new Vector2(WindowX.x / 2 - typeMeasure.X / 2, 500 - typeMeasure.Y / 2), aUpdateColorTextBlack);
+                        spriteBatch.DrawString(appFont, "Massage Type: " + getString(Settings.currentRumbleType), new Vector2(WindowX.x / 2 - typeMeasure.X / 2, 500 - typeMeasure.Y / 2), typeTextColor);
                         break;
                     case loungeStatus.mainMenu:
-                        Color updateColorText = new Color(255, 255, 255, MathHelper.Clamp(mainMenuAlpha, 0, 255));
-                        Color updateColorTextBlack = new Color(255, 255, 255, MathHelper.Clamp(mainMenuAlpha, 0, 255));
+                        Color presetTextColor = new Color(255, 255, 255, MathHelper.Clamp(mainMenuAlpha, 0, 255));
+                        Color fullControlTextColor = new Color(255, 255, 255, MathHelper.Clamp(mainMenuAlpha, 0, 255));
                         switch (selectedOption)
                         {
                             case loungeStatus.auto:
                                 // The selected option's text turns black over the white highlight,
                                 // while the other option stays white.
-                                updateColorText = new Color(0, 0, 0, MathHelper.Clamp(mainMenuAlpha, 0, 255));
+                                presetTextColor = new Color(0, 0, 0, MathHelper.Clamp(mainMenuAlpha, 0, 255));
                                 // Height / 4 moves the highlight to the centre of the upper half
                                 // of the two-option panel. The plus sign below moves it to the
                                 // lower half.
                                 selector.Position = new Vector2(WindowX.x / 2, WindowX.y / 2 - GameContent.textures["twooptions"].Height / 4);
                                 break;
                             case loungeStatus.manual:
-                                updateColorTextBlack = new Color(0, 0, 0, MathHelper.Clamp(mainMenuAlpha, 0, 255));
+                                fullControlTextColor = new Color(0, 0, 0, MathHelper.Clamp(mainMenuAlpha, 0, 255));
                                 selector.Position = new Vector2(WindowX.x / 2, WindowX.y / 2 + GameContent.textures["twooptions"].Height / 4);
                                 break;
                         }
-                        optionSelector.Color = new Color(255, 255, 255, MathHelper.Clamp(mainMenuAlpha, 0, 255));
-                        optionSelector.Draw(spriteBatch);
+                        optionsPanel.Color = new Color(255, 255, 255, MathHelper.Clamp(mainMenuAlpha, 0, 255));
+                        optionsPanel.Draw(spriteBatch);
                         selector.Color = new Color(255, 255, 255, MathHelper.Clamp(mainMenuAlpha, 0, 255));
                         selector.Draw(spriteBatch);
-                        spriteBatch.DrawString(appFont, "Preset Massage", new Vector2(WindowX.x / 2 - presetMeasure.X / 2, WindowX.y / 2 - presetMeasure.Y / 2 - GameContent.textures["twooptions"].Height / 4), updateColorText);
+                        spriteBatch.DrawString(appFont, "Preset Massage", new Vector2(WindowX.x / 2 - presetMeasure.X / 2, WindowX.y / 2 - presetMeasure.Y / 2 - GameContent.textures["twooptions"].Height / 4), presetTextColor);
                         if (!Guide.IsTrialMode)
-                            spriteBatch.DrawString(appFont, "Full Control", new Vector2(WindowX.x / 2 - fullControlMeasure.X / 2, WindowX.y / 2 - fullControlMeasure.Y / 2 + GameContent.textures["twooptions"].Height / 4), updateColorTextBlack);
+                            spriteBatch.DrawString(appFont, "Full Control", new Vector2(WindowX.x / 2 - fullControlMeasure.X / 2, WindowX.y / 2 - fullControlMeasure.Y / 2 + GameContent.textures["twooptions"].Height / 4), fullControlTextColor);
                         else
-                            spriteBatch.DrawString(appFont, "Full Control (Purchase to Unlock)", new Vector2(WindowX.x / 2 - fullControlLockedMeasure.X / 2, WindowX.y / 2 - fullControlLockedMeasure.Y / 2 + GameContent.textures["twooptions"].Height / 4), updateColorTextBlack);
+                            spriteBatch.DrawString(appFont, "Full Control (Purchase to Unlock)", new Vector2(WindowX.x / 2 - fullControlLockedMeasure.X / 2, WindowX.y / 2 - fullControlLockedMeasure.Y / 2 + GameContent.textures["twooptions"].Height / 4), fullControlTextColor);
                         break;
                     case loungeStatus.manual:
-                        Color aUpdateColor = new Color(255, 255, 255, MathHelper.Clamp(manualAlpha, 0, 255));
-                        Color aUpdateColor2 = new Color(0, 0, 0, MathHelper.Clamp(manualAlpha, 0, 255));
+                        Color textColor = new Color(255, 255, 255, MathHelper.Clamp(manualAlpha, 0, 255));
+                        Color numberColor = new Color(0, 0, 0, MathHelper.Clamp(manualAlpha, 0, 255));
                         // Scales the dark overlay so that it tops out at alpha 200, not 255. For
                         // example, manualAlpha 255 gives 200, and manualAlpha 128 gives (128 /
                         // 255) * 200 = 100.
@@ -461,44 +461,44 @@ namespace _360MegaAppPackHD
                         manualDark.Color = new Color(0, 0, 0, MathHelper.Clamp(alphaFilled, 0, 255));
                         manualDark.Draw(spriteBatch);
                         Vector2 text1Measure = appFont.MeasureString("Set who controls each controller's rumble.");
-                        spriteBatch.DrawString(appFont, "Set who controls each controller's rumble.", new Vector2(WindowX.x / 2 - text1Measure.X / 2, 175 - text1Measure.Y / 2), aUpdateColor);
+                        spriteBatch.DrawString(appFont, "Set who controls each controller's rumble.", new Vector2(WindowX.x / 2 - text1Measure.X / 2, 175 - text1Measure.Y / 2), textColor);
                         Vector2 text2Measure = appFont.MeasureString("Use the L and R triggers to vibrate each side of the controller.");
-                        spriteBatch.DrawString(appFont, "Use the L and R triggers to vibrate each side of the controller.", new Vector2(WindowX.x / 2 - text2Measure.X / 2, 225 - text2Measure.Y / 2), aUpdateColor);
+                        spriteBatch.DrawString(appFont, "Use the L and R triggers to vibrate each side of the controller.", new Vector2(WindowX.x / 2 - text2Measure.X / 2, 225 - text2Measure.Y / 2), textColor);
                         // The column X positions 340, 540, 740 and 940 match the buttons X, A, Y
                         // and B that target controllers 1 to 4 in updateFullControlMenu.
-                        spriteBatch.Draw(GameContent.textures["x"], new Vector2(340 - GameContent.textures["x"].Width / 2, 250), aUpdateColor);
-                        spriteBatch.Draw(GameContent.textures["a"], new Vector2(540 - GameContent.textures["a"].Width / 2, 250), aUpdateColor);
-                        spriteBatch.Draw(GameContent.textures["y"], new Vector2(740 - GameContent.textures["y"].Width / 2, 250), aUpdateColor);
-                        spriteBatch.Draw(GameContent.textures["b"], new Vector2(940 - GameContent.textures["b"].Width / 2, 250), aUpdateColor);
-                        spriteBatch.Draw(GameContent.textures["controller"], new Vector2(340 - GameContent.textures["controller"].Width / 2, 350), aUpdateColor);
-                        spriteBatch.Draw(GameContent.textures["controller"], new Vector2(540 - GameContent.textures["controller"].Width / 2, 350), aUpdateColor);
-                        spriteBatch.Draw(GameContent.textures["controller"], new Vector2(740 - GameContent.textures["controller"].Width / 2, 350), aUpdateColor);
-                        spriteBatch.Draw(GameContent.textures["controller"], new Vector2(940 - GameContent.textures["controller"].Width / 2, 350), aUpdateColor);
-                        spriteBatch.DrawString(appFont, "1", new Vector2(340 - appFont.MeasureString("1").X / 2, 375), aUpdateColor2);
-                        spriteBatch.DrawString(appFont, "2", new Vector2(540 - appFont.MeasureString("2").X / 2, 375), aUpdateColor2);
-                        spriteBatch.DrawString(appFont, "3", new Vector2(740 - appFont.MeasureString("3").X / 2, 375), aUpdateColor2);
-                        spriteBatch.DrawString(appFont, "4", new Vector2(940 - appFont.MeasureString("4").X / 2, 375), aUpdateColor2);
+                        spriteBatch.Draw(GameContent.textures["x"], new Vector2(340 - GameContent.textures["x"].Width / 2, 250), textColor);
+                        spriteBatch.Draw(GameContent.textures["a"], new Vector2(540 - GameContent.textures["a"].Width / 2, 250), textColor);
+                        spriteBatch.Draw(GameContent.textures["y"], new Vector2(740 - GameContent.textures["y"].Width / 2, 250), textColor);
+                        spriteBatch.Draw(GameContent.textures["b"], new Vector2(940 - GameContent.textures["b"].Width / 2, 250), textColor);
+                        spriteBatch.Draw(GameContent.textures["controller"], new Vector2(340 - GameContent.textures["controller"].Width / 2, 350), textColor);
+                        spriteBatch.Draw(GameContent.textures["controller"], new Vector2(540 - GameContent.textures["controller"].Width / 2, 350), textColor);
+                        spriteBatch.Draw(GameContent.textures["controller"], new Vector2(740 - GameContent.textures["controller"].Width / 2, 350), textColor);
+                        spriteBatch.Draw(GameContent.textures["controller"], new Vector2(940 - GameContent.textures["controller"].Width / 2, 350), textColor);
+                        spriteBatch.DrawString(appFont, "1", new Vector2(340 - appFont.MeasureString("1").X / 2, 375), numberColor);
+                        spriteBatch.DrawString(appFont, "2", new Vector2(540 - appFont.MeasureString("2").X / 2, 375), numberColor);
+                        spriteBatch.DrawString(appFont, "3", new Vector2(740 - appFont.MeasureString("3").X / 2, 375), numberColor);
+                        spriteBatch.DrawString(appFont, "4", new Vector2(940 - appFont.MeasureString("4").X / 2, 375), numberColor);
                         // Under each target column, the pads steering that controller are listed
                         // 25 pixels apart, starting at y 500.
                         for (int i = 0; i < oneControllers.Count; i++)
                         {
                             Vector2 measure1 = appFont.MeasureString(oneControllers[i].ToString());
-                            spriteBatch.DrawString(appFont, oneControllers[i].ToString(), new Vector2(340 - measure1.X / 2, 500 + i * 25 - measure1.Y / 2), aUpdateColor);
+                            spriteBatch.DrawString(appFont, oneControllers[i].ToString(), new Vector2(340 - measure1.X / 2, 500 + i * 25 - measure1.Y / 2), textColor);
                         }
                         for (int i = 0; i < twoControllers.Count; i++)
                         {
                             Vector2 measure2 = appFont.MeasureString(twoControllers[i].ToString());
-                            spriteBatch.DrawString(appFont, twoControllers[i].ToString(), new Vector2(540 - measure2.X / 2, 500 + i * 25 - measure2.Y / 2), aUpdateColor);
+                            spriteBatch.DrawString(appFont, twoControllers[i].ToString(), new Vector2(540 - measure2.X / 2, 500 + i * 25 - measure2.Y / 2), textColor);
                         }
                         for (int i = 0; i < threeControllers.Count; i++)
                         {
                             Vector2 measure3 = appFont.MeasureString(threeControllers[i].ToString());
-                            spriteBatch.DrawString(appFont, threeControllers[i].ToString(), new Vector2(740 - measure3.X / 2, 500 + i * 25 - measure3.Y / 2), aUpdateColor);
+                            spriteBatch.DrawString(appFont, threeControllers[i].ToString(), new Vector2(740 - measure3.X / 2, 500 + i * 25 - measure3.Y / 2), textColor);
                         }
                         for (int i = 0; i < fourControllers.Count; i++)
                         {
                             Vector2 measure4 = appFont.MeasureString(fourControllers[i].ToString());
-                            spriteBatch.DrawString(appFont, fourControllers[i].ToString(), new Vector2(940 - measure4.X / 2, 500 + i * 25 - measure4.Y / 2), aUpdateColor);
+                            spriteBatch.DrawString(appFont, fourControllers[i].ToString(), new Vector2(940 - measure4.X / 2, 500 + i * 25 - measure4.Y / 2), textColor);
                         }
                         break;
                 }
@@ -510,104 +510,104 @@ namespace _360MegaAppPackHD
                     // that the app's own fade in and out carries it.
                     if (mainMenuStatus == status.fadeComplete)
                     {
-                        Color updateColorText = new Color(255, 255, 255, MathHelper.Clamp(alphaValue, 0, 255));
-                        Color updateColorTextBlack = new Color(255, 255, 255, MathHelper.Clamp(alphaValue, 0, 255));
+                        Color presetTextColor = new Color(255, 255, 255, MathHelper.Clamp(alphaValue, 0, 255));
+                        Color fullControlTextColor = new Color(255, 255, 255, MathHelper.Clamp(alphaValue, 0, 255));
                         switch (selectedOption)
                         {
                             case loungeStatus.auto:
-                                updateColorText = new Color(0, 0, 0, MathHelper.Clamp(alphaValue, 0, 255));
+                                presetTextColor = new Color(0, 0, 0, MathHelper.Clamp(alphaValue, 0, 255));
                                 selector.Position = new Vector2(WindowX.x / 2, WindowX.y / 2 - GameContent.textures["twooptions"].Height / 4);
                                 break;
                             case loungeStatus.manual:
-                                updateColorTextBlack = new Color(0, 0, 0, MathHelper.Clamp(alphaValue, 0, 255));
+                                fullControlTextColor = new Color(0, 0, 0, MathHelper.Clamp(alphaValue, 0, 255));
                                 selector.Position = new Vector2(WindowX.x / 2, WindowX.y / 2 + GameContent.textures["twooptions"].Height / 4);
                                 break;
                         }
-                        optionSelector.Color = new Color(255, 255, 255, MathHelper.Clamp(alphaValue, 0, 255));
-                        optionSelector.Draw(spriteBatch);
+                        optionsPanel.Color = new Color(255, 255, 255, MathHelper.Clamp(alphaValue, 0, 255));
+                        optionsPanel.Draw(spriteBatch);
                         selector.Color = new Color(255, 255, 255, MathHelper.Clamp(alphaValue, 0, 255));
                         selector.Draw(spriteBatch);
-                        spriteBatch.DrawString(appFont, "Preset Massage", new Vector2(WindowX.x / 2 - presetMeasure.X / 2, WindowX.y / 2 - presetMeasure.Y / 2 - GameContent.textures["twooptions"].Height / 4), updateColorText);
+                        spriteBatch.DrawString(appFont, "Preset Massage", new Vector2(WindowX.x / 2 - presetMeasure.X / 2, WindowX.y / 2 - presetMeasure.Y / 2 - GameContent.textures["twooptions"].Height / 4), presetTextColor);
                         if (!Guide.IsTrialMode)
-                            spriteBatch.DrawString(appFont, "Full Control", new Vector2(WindowX.x / 2 - fullControlMeasure.X / 2, WindowX.y / 2 - fullControlMeasure.Y / 2 + GameContent.textures["twooptions"].Height / 4), updateColorTextBlack);
+                            spriteBatch.DrawString(appFont, "Full Control", new Vector2(WindowX.x / 2 - fullControlMeasure.X / 2, WindowX.y / 2 - fullControlMeasure.Y / 2 + GameContent.textures["twooptions"].Height / 4), fullControlTextColor);
                         else
-                            spriteBatch.DrawString(appFont, "Full Control (Purchase to Unlock)", new Vector2(WindowX.x / 2 - fullControlLockedMeasure.X / 2, WindowX.y / 2 - fullControlLockedMeasure.Y / 2 + GameContent.textures["twooptions"].Height / 4), updateColorTextBlack);
+                            spriteBatch.DrawString(appFont, "Full Control (Purchase to Unlock)", new Vector2(WindowX.x / 2 - fullControlLockedMeasure.X / 2, WindowX.y / 2 - fullControlLockedMeasure.Y / 2 + GameContent.textures["twooptions"].Height / 4), fullControlTextColor);
                     }
                     else
                     {
-                        Color updateColorText = new Color(255, 255, 255, MathHelper.Clamp(mainMenuAlpha, 0, 255));
-                        Color updateColorTextBlack = new Color(255, 255, 255, MathHelper.Clamp(mainMenuAlpha, 0, 255));
+                        Color presetTextColor = new Color(255, 255, 255, MathHelper.Clamp(mainMenuAlpha, 0, 255));
+                        Color fullControlTextColor = new Color(255, 255, 255, MathHelper.Clamp(mainMenuAlpha, 0, 255));
                         switch (selectedOption)
                         {
                             case loungeStatus.auto:
-                                updateColorText = new Color(0, 0, 0, MathHelper.Clamp(mainMenuAlpha, 0, 255));
+                                presetTextColor = new Color(0, 0, 0, MathHelper.Clamp(mainMenuAlpha, 0, 255));
                                 selector.Position = new Vector2(WindowX.x / 2, WindowX.y / 2 - GameContent.textures["twooptions"].Height / 4);
                                 break;
                             case loungeStatus.manual:
-                                updateColorTextBlack = new Color(0, 0, 0, MathHelper.Clamp(mainMenuAlpha, 0, 255));
+                                fullControlTextColor = new Color(0, 0, 0, MathHelper.Clamp(mainMenuAlpha, 0, 255));
                                 selector.Position = new Vector2(WindowX.x / 2, WindowX.y / 2 + GameContent.textures["twooptions"].Height / 4);
                                 break;
                         }
-                        optionSelector.Color = new Color(255, 255, 255, MathHelper.Clamp(mainMenuAlpha, 0, 255));
-                        optionSelector.Draw(spriteBatch);
+                        optionsPanel.Color = new Color(255, 255, 255, MathHelper.Clamp(mainMenuAlpha, 0, 255));
+                        optionsPanel.Draw(spriteBatch);
                         selector.Color = new Color(255, 255, 255, MathHelper.Clamp(mainMenuAlpha, 0, 255));
                         selector.Draw(spriteBatch);
-                        spriteBatch.DrawString(appFont, "Preset Massage", new Vector2(WindowX.x / 2 - presetMeasure.X / 2, WindowX.y / 2 - presetMeasure.Y / 2 - GameContent.textures["twooptions"].Height / 4), updateColorText);
+                        spriteBatch.DrawString(appFont, "Preset Massage", new Vector2(WindowX.x / 2 - presetMeasure.X / 2, WindowX.y / 2 - presetMeasure.Y / 2 - GameContent.textures["twooptions"].Height / 4), presetTextColor);
                         if (!Guide.IsTrialMode)
-                            spriteBatch.DrawString(appFont, "Full Control", new Vector2(WindowX.x / 2 - fullControlMeasure.X / 2, WindowX.y / 2 - fullControlMeasure.Y / 2 + GameContent.textures["twooptions"].Height / 4), updateColorTextBlack);
+                            spriteBatch.DrawString(appFont, "Full Control", new Vector2(WindowX.x / 2 - fullControlMeasure.X / 2, WindowX.y / 2 - fullControlMeasure.Y / 2 + GameContent.textures["twooptions"].Height / 4), fullControlTextColor);
                         else
-                            spriteBatch.DrawString(appFont, "Full Control (Purchase to Unlock)", new Vector2(WindowX.x / 2 - fullControlLockedMeasure.X / 2, WindowX.y / 2 - fullControlLockedMeasure.Y / 2 + GameContent.textures["twooptions"].Height / 4), updateColorTextBlack);
+                            spriteBatch.DrawString(appFont, "Full Control (Purchase to Unlock)", new Vector2(WindowX.x / 2 - fullControlLockedMeasure.X / 2, WindowX.y / 2 - fullControlLockedMeasure.Y / 2 + GameContent.textures["twooptions"].Height / 4), fullControlTextColor);
                     }
                     break;
                 case loungeStatus.auto:
-                    Color updateColorTextBlack2 = new Color(255, 255, 255, MathHelper.Clamp(presetAlpha, 0, 255));
+                    Color typeTextColor = new Color(255, 255, 255, MathHelper.Clamp(presetAlpha, 0, 255));
                     presetLabel.Color = new Color(0, 0, 0, MathHelper.Clamp(presetAlpha, 0, 255));
                     presetLabel.Draw(spriteBatch);
                     Vector2 typeMeasure = appFont.MeasureString("Massage Type: "+getString(Settings.currentRumbleType));
-                    spriteBatch.DrawString(appFont, "Massage Type: " + getString(Settings.currentRumbleType), new Vector2(WindowX.x / 2 - typeMeasure.X / 2, 500 - typeMeasure.Y / 2), updateColorTextBlack2);
+                    spriteBatch.DrawString(appFont, "Massage Type: " + getString(Settings.currentRumbleType), new Vector2(WindowX.x / 2 - typeMeasure.X / 2, 500 - typeMeasure.Y / 2), typeTextColor);
                     break;
                 case loungeStatus.manual:
-                    Color aUpdateColor = new Color(255, 255, 255, MathHelper.Clamp(manualAlpha, 0, 255));
-                    Color aUpdateColor2 = new Color(0, 0, 0, MathHelper.Clamp(manualAlpha, 0, 255));
+                    Color textColor = new Color(255, 255, 255, MathHelper.Clamp(manualAlpha, 0, 255));
+                    Color numberColor = new Color(0, 0, 0, MathHelper.Clamp(manualAlpha, 0, 255));
                     double percentageFilled = ((double)manualAlpha / 255);
                     int alphaFilled = (int)(percentageFilled * 200);
                     manualDark.Color = new Color(0, 0, 0, MathHelper.Clamp(alphaFilled, 0, 255));
                     manualDark.Draw(spriteBatch);
                     Vector2 text1Measure = appFont.MeasureString("Set who controls each controller's rumble.");
-                    spriteBatch.DrawString(appFont, "Set who controls each controller's rumble.", new Vector2(WindowX.x / 2 - text1Measure.X / 2, 175 - text1Measure.Y / 2), aUpdateColor);
+                    spriteBatch.DrawString(appFont, "Set who controls each controller's rumble.", new Vector2(WindowX.x / 2 - text1Measure.X / 2, 175 - text1Measure.Y / 2), textColor);
                     Vector2 text2Measure = appFont.MeasureString("Use the L and R triggers to vibrate each side of the controller.");
-                    spriteBatch.DrawString(appFont, "Use the L and R triggers to vibrate each side of the controller.", new Vector2(WindowX.x / 2 - text2Measure.X / 2, 225 - text2Measure.Y / 2), aUpdateColor);
-                    spriteBatch.Draw(GameContent.textures["x"], new Vector2(340 - GameContent.textures["x"].Width / 2, 250), aUpdateColor);
-                    spriteBatch.Draw(GameContent.textures["a"], new Vector2(540 - GameContent.textures["a"].Width / 2, 250), aUpdateColor);
-                    spriteBatch.Draw(GameContent.textures["y"], new Vector2(740 - GameContent.textures["y"].Width / 2, 250), aUpdateColor);
-                    spriteBatch.Draw(GameContent.textures["b"], new Vector2(940 - GameContent.textures["b"].Width / 2, 250), aUpdateColor);
-                    spriteBatch.Draw(GameContent.textures["controller"], new Vector2(340 - GameContent.textures["controller"].Width / 2, 350), aUpdateColor);
-                    spriteBatch.Draw(GameContent.textures["controller"], new Vector2(540 - GameContent.textures["controller"].Width / 2, 350), aUpdateColor);
-                    spriteBatch.Draw(GameContent.textures["controller"], new Vector2(740 - GameContent.textures["controller"].Width / 2, 350), aUpdateColor);
-                    spriteBatch.Draw(GameContent.textures["controller"], new Vector2(940 - GameContent.textures["controller"].Width / 2, 350), aUpdateColor);
-                    spriteBatch.DrawString(appFont, "1", new Vector2(340 - appFont.MeasureString("1").X / 2, 375), aUpdateColor2);
-                    spriteBatch.DrawString(appFont, "2", new Vector2(540 - appFont.MeasureString("2").X / 2, 375), aUpdateColor2);
-                    spriteBatch.DrawString(appFont, "3", new Vector2(740 - appFont.MeasureString("3").X / 2, 375), aUpdateColor2);
-                    spriteBatch.DrawString(appFont, "4", new Vector2(940 - appFont.MeasureString("4").X / 2, 375), aUpdateColor2);
+                    spriteBatch.DrawString(appFont, "Use the L and R triggers to vibrate each side of the controller.", new Vector2(WindowX.x / 2 - text2Measure.X / 2, 225 - text2Measure.Y / 2), textColor);
+                    spriteBatch.Draw(GameContent.textures["x"], new Vector2(340 - GameContent.textures["x"].Width / 2, 250), textColor);
+                    spriteBatch.Draw(GameContent.textures["a"], new Vector2(540 - GameContent.textures["a"].Width / 2, 250), textColor);
+                    spriteBatch.Draw(GameContent.textures["y"], new Vector2(740 - GameContent.textures["y"].Width / 2, 250), textColor);
+                    spriteBatch.Draw(GameContent.textures["b"], new Vector2(940 - GameContent.textures["b"].Width / 2, 250), textColor);
+                    spriteBatch.Draw(GameContent.textures["controller"], new Vector2(340 - GameContent.textures["controller"].Width / 2, 350), textColor);
+                    spriteBatch.Draw(GameContent.textures["controller"], new Vector2(540 - GameContent.textures["controller"].Width / 2, 350), textColor);
+                    spriteBatch.Draw(GameContent.textures["controller"], new Vector2(740 - GameContent.textures["controller"].Width / 2, 350), textColor);
+                    spriteBatch.Draw(GameContent.textures["controller"], new Vector2(940 - GameContent.textures["controller"].Width / 2, 350), textColor);
+                    spriteBatch.DrawString(appFont, "1", new Vector2(340 - appFont.MeasureString("1").X / 2, 375), numberColor);
+                    spriteBatch.DrawString(appFont, "2", new Vector2(540 - appFont.MeasureString("2").X / 2, 375), numberColor);
+                    spriteBatch.DrawString(appFont, "3", new Vector2(740 - appFont.MeasureString("3").X / 2, 375), numberColor);
+                    spriteBatch.DrawString(appFont, "4", new Vector2(940 - appFont.MeasureString("4").X / 2, 375), numberColor);
                     for (int i = 0; i < oneControllers.Count; i++)
                     {
                         Vector2 measure1 = appFont.MeasureString(oneControllers[i].ToString());
-                        spriteBatch.DrawString(appFont, oneControllers[i].ToString(), new Vector2(340 - measure1.X / 2, 500 + i * 25 - measure1.Y / 2), aUpdateColor);
+                        spriteBatch.DrawString(appFont, oneControllers[i].ToString(), new Vector2(340 - measure1.X / 2, 500 + i * 25 - measure1.Y / 2), textColor);
                     }
                     for (int i = 0; i < twoControllers.Count; i++)
                     {
                         Vector2 measure2 = appFont.MeasureString(twoControllers[i].ToString());
-                        spriteBatch.DrawString(appFont, twoControllers[i].ToString(), new Vector2(540 - measure2.X / 2, 500 + i * 25 - measure2.Y / 2), aUpdateColor);
+                        spriteBatch.DrawString(appFont, twoControllers[i].ToString(), new Vector2(540 - measure2.X / 2, 500 + i * 25 - measure2.Y / 2), textColor);
                     }
                     for (int i = 0; i < threeControllers.Count; i++)
                     {
                         Vector2 measure3 = appFont.MeasureString(threeControllers[i].ToString());
-                        spriteBatch.DrawString(appFont, threeControllers[i].ToString(), new Vector2(740 - measure3.X / 2, 500 + i * 25 - measure3.Y / 2), aUpdateColor);
+                        spriteBatch.DrawString(appFont, threeControllers[i].ToString(), new Vector2(740 - measure3.X / 2, 500 + i * 25 - measure3.Y / 2), textColor);
                     }
                     for (int i = 0; i < fourControllers.Count; i++)
                     {
                         Vector2 measure4 = appFont.MeasureString(fourControllers[i].ToString());
-                        spriteBatch.DrawString(appFont, fourControllers[i].ToString(), new Vector2(940 - measure4.X / 2, 500 + i * 25 - measure4.Y / 2), aUpdateColor);
+                        spriteBatch.DrawString(appFont, fourControllers[i].ToString(), new Vector2(940 - measure4.X / 2, 500 + i * 25 - measure4.Y / 2), textColor);
                     }
                     break;
             }
@@ -621,7 +621,7 @@ namespace _360MegaAppPackHD
             // A change of preset triggers re-seeding below. Re-seeding is the only place where
             // counter and the phase flags are reset.
             if(previousRumbleType!=Settings.currentRumbleType)
-                changedTypes = false;
+                presetSeeded = false;
 
             previousRumbleType = Settings.currentRumbleType;
             switch (Settings.currentRumbleType)
@@ -638,12 +638,12 @@ namespace _360MegaAppPackHD
                     }
                     break;
                 case autoRumbleType.pulse: //chosen at default
-                    if (!changedTypes)
+                    if (!presetSeeded)
                     {
                         lVibration = .3f;
                         rVibration = .3f;
                         increasing = true;
-                        changedTypes = true;                        
+                        presetSeeded = true;                        
                     }
                     else
                     {
@@ -681,11 +681,11 @@ namespace _360MegaAppPackHD
                     }
                     break;
                 case autoRumbleType.Swedish:
-                    if (!changedTypes)
+                    if (!presetSeeded)
                     {
                         lVibration = 1;
                         rVibration = 0;
-                        changedTypes = true;
+                        presetSeeded = true;
                         counter = 0;
                         switchedSides = false;
                         reachedTop = true;
@@ -751,11 +751,11 @@ namespace _360MegaAppPackHD
                     }
                     break;
                 case autoRumbleType.Shiatsu:
-                    if (!changedTypes)
+                    if (!presetSeeded)
                     {
                         lVibration = 1;
                         rVibration = 0;
-                        changedTypes = true;
+                        presetSeeded = true;
                         counter = 0;
                     }
                     // Counter advances every 10 ms. At 100 ticks, about 1 second, full strength
@@ -784,11 +784,11 @@ namespace _360MegaAppPackHD
                     }
                     break;
                 case autoRumbleType.happyEndings:
-                    if (!changedTypes)
+                    if (!presetSeeded)
                     {
                         lVibration = 0;
                         rVibration = 0;
-                        changedTypes = true;
+                        presetSeeded = true;
                         counter = 0;
                     }
                     else
@@ -849,13 +849,13 @@ namespace _360MegaAppPackHD
                     }
                     break;
                 case autoRumbleType.pounding:
-                    if (!changedTypes)
+                    if (!presetSeeded)
                     {
                         lVibration = .1f;
                         rVibration = .1f;
-                        lVibration2 = 0;
-                        rVibration2 = 0;
-                        changedTypes = true;
+                        lPoundingLevel = 0;
+                        rPoundingLevel = 0;
+                        presetSeeded = true;
                         counter = 0;
                     }
                     else
@@ -867,20 +867,20 @@ namespace _360MegaAppPackHD
                             counter++;
                             // A hidden level rises from 0 to 1 over about 10 seconds and then
                             // wraps back to 0.
-                            lVibration2 += .001f;
-                            rVibration2 += .001f;
-                            if (lVibration2 >= 1)
+                            lPoundingLevel += .001f;
+                            rPoundingLevel += .001f;
+                            if (lPoundingLevel >= 1)
                             {
-                                lVibration2 = 0;
-                                rVibration2 = 0;
+                                lPoundingLevel = 0;
+                                rPoundingLevel = 0;
                             }
                         }
                         // The hidden level is passed through only on ticks 26 to 49 of each 50,
                         // giving beats about 250 ms long that grow stronger over time.
                         if ((counter % 50) > 25)
                         {
-                            lVibration = lVibration2;
-                            rVibration = rVibration2;
+                            lVibration = lPoundingLevel;
+                            rVibration = rPoundingLevel;
                         }
                         else
                         {
@@ -1058,11 +1058,11 @@ namespace _360MegaAppPackHD
                 {
                     case loungeStatus.auto:
                         mainMenuAlpha = 255;
-                        // A new menu is built on each entry. Clearing changedTypes makes the
+                        // A new menu is built on each entry. Clearing presetSeeded makes the
                         // current preset seed itself on the first auto update.
                         autoMenu = new Menu(type.rumbleLoungeAuto);
                         nextStatus = loungeStatus.auto;
-                        changedTypes = false;
+                        presetSeeded = false;
                         mainMenuStatus = status.fadingOut;
                         presetStatus = status.fadingIn;
                         inFade = true;

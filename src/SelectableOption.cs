@@ -23,10 +23,10 @@ namespace _360MegaAppPackHD
 
             // The label is fixed at construction, so the trial suffix reflects the trial state at
             // that moment.
-            getLabel();
+            setLabel();
         }
 
-        public void getLabel()
+        public void setLabel()
         {
             switch (option)
             {

@@ -23,7 +23,7 @@ namespace _360MegaAppPackHD
         double shieldTimer;
 
         float velocityMod;
-        bool vModded;
+        bool velocityModApplied;
         public TSEnemy(Vector2 positionGiven, EnemyType typeGiven)
             : base(positionGiven, new Vector2(1,1))
         {
@@ -37,7 +37,7 @@ namespace _360MegaAppPackHD
             changedVelocity = false;
 
             velocityMod = 0.6f;
-            vModded = false; 
+            velocityModApplied = false; 
             // setup runs last: for stdGrown and mini it calls spawn, which sets spawned = true.
             setup();
         }
@@ -241,10 +241,10 @@ namespace _360MegaAppPackHD
         {
             // velocityMod is applied only once, so velocity values assigned later (chasing or
             // random) are not scaled by 0.6.
-            if (vModded == false)
+            if (velocityModApplied == false)
             {
                 velocity = velocity * velocityMod;
-                vModded = true;
+                velocityModApplied = true;
             }
         }
         public void draw(SpriteBatch spriteBatch)

@@ -45,7 +45,7 @@ namespace _360MegaAppPackHD
                     
                     if(positionChange)
                     {
-                        position -= new Vector2(1, 1); ;
+                        position -= new Vector2(1, 1);
                         positionChange = false;
                     }
                     else

@@ -489,61 +489,61 @@ namespace _360MegaAppPackHD
             // is visible 75–150 and hidden below 75.
             if (!ready)
             {
-                bool draw = true;
+                bool showOutline = true;
 
                 if(readyTimer < 1000)
                 {
-                    draw = false;
+                    showOutline = false;
                 }
                 
                 if (readyTimer < 975)
                 {
-                    draw = true;
+                    showOutline = true;
                 }
                     
                   
                 if (readyTimer < 675)
                 {
-                    draw = false;
+                    showOutline = false;
                 }
                         
                    
                 if (readyTimer < 625)
                 {
-                    draw = true;
+                    showOutline = true;
                 }
                          
 
                 if (readyTimer < 425)
                 {
-                    draw = false;
+                    showOutline = false;
                 }
                           
                 
                 if (readyTimer < 350)
                 {
-                    draw = true;
+                    showOutline = true;
                 }
                           
 
                 if (readyTimer < 250)
                 {
-                    draw = false;
+                    showOutline = false;
                 }
                      
                 
                 if (readyTimer < 150)
                 {
-                    draw = true;
+                    showOutline = true;
                 }
                          
 
                 if (readyTimer < 75)
                 {
-                    draw = false;
+                    showOutline = false;
                 }
 
-                if (draw)
+                if (showOutline)
                 {
                     // Four 5 px white strips along the left, top, right and bottom edges form a
                     // hollow box. Adding .5 before the int cast rounds to the nearest pixel.

@@ -236,11 +236,11 @@ namespace _360MegaAppPackHD
 
             if (type == ToggleType.optionBased)
             {
-                string mutableString = MenuOption.getString(selectionOptions[optionIndex]);
-                measurement = optionFont.MeasureString(label + ": " + mutableString);
+                string optionText = MenuOption.getString(selectionOptions[optionIndex]);
+                measurement = optionFont.MeasureString(label + ": " + optionText);
                 // 640 is half of the 1280-wide screen, so the text is centred horizontally and
                 // vertically on y.
-                spriteBatch.DrawString(optionFont, label + ": " + mutableString, new Vector2(640 - measurement.X / 2, y - measurement.Y / 2), correctColor);
+                spriteBatch.DrawString(optionFont, label + ": " + optionText, new Vector2(640 - measurement.X / 2, y - measurement.Y / 2), correctColor);
             }
             if (type == ToggleType.integerBased)
             {

@@ -608,7 +608,7 @@ namespace _360MegaAppPackHD._GravityApp
         /// </summary>
         public void makeLevelTextFile()
         {
-            string fileName = "lvl" + levelName + DateTime.Now.ToString("dMyyyyHHmmss") + ".txt"; ;
+            string fileName = "lvl" + levelName + DateTime.Now.ToString("dMyyyyHHmmss") + ".txt";
             System.IO.TextWriter file = new System.IO.StreamWriter(fileName); //generate the file
 
             file.WriteLine("//" + levelName);

@@ -26,18 +26,18 @@ namespace VirtualPad
         {
             foreach (string line in lines)
             {
-                string[] w = line.Split(' ', System.StringSplitOptions.RemoveEmptyEntries);
-                if (w.Length == 0)
+                string[] words = line.Split(' ', System.StringSplitOptions.RemoveEmptyEntries);
+                if (words.Length == 0)
                     continue;
-                switch (w[0])
+                switch (words[0])
                 {
-                    case "pads": pads.attach(int.Parse(w[1])); break;
-                    case "wait": yield return int.Parse(w[1]); break;
-                    case "press": pads.press(int.Parse(w[1]), w[2]); break;
-                    case "release": pads.release(int.Parse(w[1]), w[2]); break;
-                    case "stick": pads.stick(int.Parse(w[1]), w[2], float.Parse(w[3], CultureInfo.InvariantCulture)); break;
-                    case "unplug": pads.unplug(int.Parse(w[1])); break;
-                    case "shot": pads.shot(w[1]); break;
+                    case "pads": pads.attach(int.Parse(words[1])); break;
+                    case "wait": yield return int.Parse(words[1]); break;
+                    case "press": pads.press(int.Parse(words[1]), words[2]); break;
+                    case "release": pads.release(int.Parse(words[1]), words[2]); break;
+                    case "stick": pads.stick(int.Parse(words[1]), words[2], float.Parse(words[3], CultureInfo.InvariantCulture)); break;
+                    case "unplug": pads.unplug(int.Parse(words[1])); break;
+                    case "shot": pads.shot(words[1]); break;
                     case "quit": game.Exit(); yield break;
                 }
             }

@@ -60,7 +60,7 @@ namespace AppPack.Tests
             for (int i = 0; i < 12; i++)
             {
                 yield return 1;
-                alphas.Add((int)TestGame.field(light, "alphaValue2"));
+                alphas.Add((int)TestGame.field(light, "lightAlpha"));
             }
             Assert.Equal(new HashSet<int> { 0, 255 }, alphas);
         }
