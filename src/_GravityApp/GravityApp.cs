@@ -393,9 +393,9 @@ namespace _360MegaAppPackHD._GravityApp
                     //open the stream; it and the container are closed even if this fails
                     using FileStream stream = File.Open(savePath, FileMode.Create);
                     //declare the serializer
-                    XmlSerializer sr = new XmlSerializer(typeof(GravitySaveData));
+                    XmlSerializer serializer = new XmlSerializer(typeof(GravitySaveData));
                     //save
-                    sr.Serialize(stream, data);
+                    serializer.Serialize(stream, data);
                     //close the stream
                     stream.Close();
                     //dispose of the container
@@ -438,9 +438,9 @@ namespace _360MegaAppPackHD._GravityApp
                     //open the stream; it and the container are closed even if this fails
                     using FileStream stream = File.Open(savePath, FileMode.Create);
                     //declare the serializer
-                    XmlSerializer sr = new XmlSerializer(typeof(GravitySaveData));
+                    XmlSerializer serializer = new XmlSerializer(typeof(GravitySaveData));
                     //save
-                    sr.Serialize(stream, data);
+                    serializer.Serialize(stream, data);
                     //close the stream
                     stream.Close();
                     //dispose of the container
@@ -489,9 +489,9 @@ namespace _360MegaAppPackHD._GravityApp
                     //open the stream; it and the container are closed even if this fails
                     using FileStream stream = File.Open(savePath, FileMode.Open, FileAccess.Read);
                     //declare the serializer
-                    XmlSerializer sr = new XmlSerializer(typeof(GravitySaveData));
+                    XmlSerializer serializer = new XmlSerializer(typeof(GravitySaveData));
                     //load
-                    data = (GravitySaveData)sr.Deserialize(stream);
+                    data = (GravitySaveData)serializer.Deserialize(stream);
                     //close the stream
                     stream.Close();
                     //dispose of the container

@@ -63,7 +63,7 @@ namespace _360MegaAppPackHD._GravityApp
 
         public void update(GameTime gameTime)
         {
-            int row, column;
+            int y, x;
             switch (GravityApp.currentStatus)
             {
                 case GravityStatus.game:
@@ -73,10 +73,10 @@ namespace _360MegaAppPackHD._GravityApp
                 // Editor grid: row 1 is y = 70, and each row or column is 58 px. For example, gRow
                 // 3 gives y = 186, and the column is shifted left by columnsMoved cells.
                 case GravityStatus.editor:
-                    row = 70 + 58 * (gRow - 1);
-                    column = GravityLevelEditor.startPoint +
+                    y = 70 + 58 * (gRow - 1);
+                    x = GravityLevelEditor.startPoint +
                             58 * (gColumn - 1) - 58 * GravityLevelEditor.columnsMoved;
-                    position = new Vector2(column, row);
+                    position = new Vector2(x, y);
                     break;
             }
         }

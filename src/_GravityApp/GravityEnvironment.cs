@@ -461,11 +461,11 @@ namespace _360MegaAppPackHD._GravityApp
             String text = "Level Complete!!!";
             Vector2 textBox = GameContent.fonts["gravity"].MeasureString(text);
 
-            Vector2 play = new Vector2(WindowX.x / 2, WindowX.y / 2);
+            Vector2 screenCenter = new Vector2(WindowX.x / 2, WindowX.y / 2);
 
             spriteBatch.DrawString(GameContent.fonts["gravity"], text,
-                new Vector2(play.X - textBox.X / 2,
-                    play.Y - textBox.Y / 2), Color.Black);
+                new Vector2(screenCenter.X - textBox.X / 2,
+                    screenCenter.Y - textBox.Y / 2), Color.Black);
         }
     }
 }

@@ -1045,12 +1045,12 @@ namespace _360MegaAppPackHD._GravityApp
             {
                 // Each column is 58 pixels wide, and its label is centred in it. The first visible
                 // column's label sits at 205 + 58 - 29 = 234.
-                float aX = startPoint + 58 * (i - columnsMoved + 1) - 29;
-                Vector2 rX = new Vector2(aX, 670);
+                float labelX = startPoint + 58 * (i - columnsMoved + 1) - 29;
+                Vector2 labelPosition = new Vector2(labelX, 670);
                
-                Vector2 cX = menuFont.MeasureString("" + (i+1)) / 2f;
+                Vector2 labelOrigin = menuFont.MeasureString("" + (i+1)) / 2f;
                 // Labels are 1-based column numbers, so index 0 shows as "1".
-                spriteBatch.DrawString(menuFont, "" + (i + 1), rX, Color.White, 0f, cX, 1f, SpriteEffects.None, 0f);
+                spriteBatch.DrawString(menuFont, "" + (i + 1), labelPosition, Color.White, 0f, labelOrigin, 1f, SpriteEffects.None, 0f);
             }
         }
 
@@ -1086,19 +1086,19 @@ namespace _360MegaAppPackHD._GravityApp
             string cLevel2 = getCustomLevelTitle(mLevel);
             string cLevel3 = getCustomLevelTitle(bLevel);
             //center the stuffs
-            Vector2 f = menuFont.MeasureString(cLevel1) / 2f;
-            Vector2 g = menuFont.MeasureString(cLevel2) / 2f;
-            Vector2 h = menuFont.MeasureString(cLevel3) / 2f;
-            spriteBatch.DrawString(menuFont, cLevel1, lPosition1, tColor, 0f, f, 1f, SpriteEffects.None, 0f);
-            spriteBatch.DrawString(menuFont, cLevel2, lPosition2, mColor, 0f, g, 1f, SpriteEffects.None, 0f);
-            spriteBatch.DrawString(menuFont, cLevel3, lPosition3, bColor, 0f, h, 1f, SpriteEffects.None, 0f);
+            Vector2 topOrigin = menuFont.MeasureString(cLevel1) / 2f;
+            Vector2 middleOrigin = menuFont.MeasureString(cLevel2) / 2f;
+            Vector2 bottomOrigin = menuFont.MeasureString(cLevel3) / 2f;
+            spriteBatch.DrawString(menuFont, cLevel1, lPosition1, tColor, 0f, topOrigin, 1f, SpriteEffects.None, 0f);
+            spriteBatch.DrawString(menuFont, cLevel2, lPosition2, mColor, 0f, middleOrigin, 1f, SpriteEffects.None, 0f);
+            spriteBatch.DrawString(menuFont, cLevel3, lPosition3, bColor, 0f, bottomOrigin, 1f, SpriteEffects.None, 0f);
 
-            string s2 = "Load";
-            string t2 = "Delete";
-            Vector2 cs2 = menuFont.MeasureString(s2) / 2f;
-            Vector2 cx2 = menuFont.MeasureString(t2) / 2f;
-            spriteBatch.DrawString(menuFont, s2, new Vector2(400, 600), Color.Black, 0f, cs2, 1f, SpriteEffects.None, 0f);
-            spriteBatch.DrawString(menuFont, t2, new Vector2(1000, 600), Color.Black, 0f, cx2, 1f, SpriteEffects.None, 0f);
+            string loadText = "Load";
+            string deleteText = "Delete";
+            Vector2 loadOrigin = menuFont.MeasureString(loadText) / 2f;
+            Vector2 deleteOrigin = menuFont.MeasureString(deleteText) / 2f;
+            spriteBatch.DrawString(menuFont, loadText, new Vector2(400, 600), Color.Black, 0f, loadOrigin, 1f, SpriteEffects.None, 0f);
+            spriteBatch.DrawString(menuFont, deleteText, new Vector2(1000, 600), Color.Black, 0f, deleteOrigin, 1f, SpriteEffects.None, 0f);
             a2.Draw(spriteBatch);
             x2.Draw(spriteBatch);
         }

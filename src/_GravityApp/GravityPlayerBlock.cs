@@ -58,7 +58,7 @@ namespace _360MegaAppPackHD._GravityApp
 
                 // The position is saved before update(gameTime) moves the block; wasAboveBlock and
                 // wasBelowBlock compare against this pre-move position.
-                check();
+                saveOldPosition();
 
                 update(gameTime);
                 // A grounded block drops any velocity carried in, so gravity accumulates only
@@ -162,7 +162,7 @@ namespace _360MegaAppPackHD._GravityApp
                 }
             }
         }
-        public void check()
+        public void saveOldPosition()
         {
             oldPosition = position;
         }
